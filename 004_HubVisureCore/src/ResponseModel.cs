@@ -1,0 +1,11 @@
+using HubCore.Models;
+
+namespace HubSignatureCore.Models
+{
+    public class ResponseModel : ResponseBaseModel
+    {
+        public ResponseModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using Microsoft.AspNetCore.Mvc;
+using System.Collections.Generic;
+using HubCore;
+using HubVisureGalmeVex.ViewsModel;
+using HubVisureCore.Services;
+
+namespace HubVisureGalmeVex.Controllers
+{
+    public class HomeController : Controller
+    {
+        public IActionResult Index()
+        {
+            return View();
+        }
+
+        public IActionResult Visura()
+        {
+            return View(new ExecuteVisuraViewModel() 
+            { 
+                UserName = "", 
+                Password = "",
+                Providers = new List<VisureProvider>
+                    {
+                        VisureProvider.Aci,
+                        VisureProvider.Ancitel,
+                        VisureProvider.Giano,
+                        VisureProvider.Symeria
+                    },
+                Targa = "",
+                TipoTarga = TipoTarga.Italiana,
+                TipiTarga = new List<TipoTarga> { 
+                    TipoTarga.Italiana,
+                    TipoTarga.Straniera,
+                    TipoTarga.Prova,
+                    TipoTarga.Ciclomotore,
+                    TipoTarga.Rimorchio
+                },
+                GianoUserName = "",
+                GianoRealm = "",
+                TargheDaVisurareJson = "",
+                IsDebugMode = false
+            });
+        }
+    }
+}
