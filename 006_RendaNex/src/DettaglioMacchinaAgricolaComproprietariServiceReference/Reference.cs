@@ -1168,3 +1168,236 @@ namespace DettaglioMacchinaAgricolaComproprietariServiceReference {
         }
     }
 }
+
+namespace DettaglioMacchinaAgricolaComproprietariServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.dtt.it/xsd/INFOWS", ConfigurationName="DettaglioMacchinaAgricolaComproprietariServiceReference.dettaglioMacchinaAgricolaComproprietari")]
+    public interface dettaglioMacchinaAgricolaComproprietari {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<dettaglioMacchinaAgricolaComproprietariResponse> dettaglioMacchinaAgricolaComproprietariAsync(dettaglioMacchinaAgricolaComproprietariRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class dettaglioMacchinaAgricolaComproprietariRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="dettaglioMacchinaAgricolaComproprietariRequest", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public DettaglioMacchinaAgricolaBaseType dettaglioMacchinaAgricolaComproprietariRequest1;
+        
+        public dettaglioMacchinaAgricolaComproprietariRequest() {
+        }
+        
+        public dettaglioMacchinaAgricolaComproprietariRequest(DettaglioMacchinaAgricolaBaseType dettaglioMacchinaAgricolaComproprietariRequest1) {
+            this.dettaglioMacchinaAgricolaComproprietariRequest1 = dettaglioMacchinaAgricolaComproprietariRequest1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class dettaglioMacchinaAgricolaComproprietariResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="dettaglioMacchinaAgricolaComproprietariResponse", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public DettaglioMacchinaAgricolaComproprietariResponseType dettaglioMacchinaAgricolaComproprietariResponse1;
+        
+        public dettaglioMacchinaAgricolaComproprietariResponse() {
+        }
+        
+        public dettaglioMacchinaAgricolaComproprietariResponse(DettaglioMacchinaAgricolaComproprietariResponseType dettaglioMacchinaAgricolaComproprietariResponse1) {
+            this.dettaglioMacchinaAgricolaComproprietariResponse1 = dettaglioMacchinaAgricolaComproprietariResponse1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class dettaglioMacchinaAgricolaComproprietariClient : System.ServiceModel.ClientBase<dettaglioMacchinaAgricolaComproprietari>, dettaglioMacchinaAgricolaComproprietari {
+        
+        public dettaglioMacchinaAgricolaComproprietariClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<dettaglioMacchinaAgricolaComproprietariResponse> dettaglioMacchinaAgricolaComproprietari.dettaglioMacchinaAgricolaComproprietariAsync(dettaglioMacchinaAgricolaComproprietariRequest request) {
+            return base.Channel.dettaglioMacchinaAgricolaComproprietariAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<dettaglioMacchinaAgricolaComproprietariResponse> dettaglioMacchinaAgricolaComproprietariAsync(DettaglioMacchinaAgricolaBaseType dettaglioMacchinaAgricolaComproprietariRequest1) {
+            dettaglioMacchinaAgricolaComproprietariRequest inValue = new dettaglioMacchinaAgricolaComproprietariRequest();
+            inValue.dettaglioMacchinaAgricolaComproprietariRequest1 = dettaglioMacchinaAgricolaComproprietariRequest1;
+            return ((dettaglioMacchinaAgricolaComproprietari)(this)).dettaglioMacchinaAgricolaComproprietariAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioMacchinaAgricolaBaseType {
+        
+        private LoginType loginField;
+        
+        private DettaglioMacchinaAgricolaBaseInputType dettaglioMacchinaAgricolaBaseInputField;
+        
+        private bool pdfField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public LoginType login {
+            get {
+                return this.loginField;
+            }
+            set {
+                this.loginField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DettaglioMacchinaAgricolaBaseInputType dettaglioMacchinaAgricolaBaseInput {
+            get {
+                return this.dettaglioMacchinaAgricolaBaseInputField;
+            }
+            set {
+                this.dettaglioMacchinaAgricolaBaseInputField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool pdf {
+            get {
+                return this.pdfField;
+            }
+            set {
+                this.pdfField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioMacchinaAgricolaBaseInputType {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("targa", typeof(TargaType), Order=0)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ListaTelaioVeicoloType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TipoVeicoloTargaType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TargaType {
+        
+        private string numeroTargaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string numeroTarga {
+            get {
+                return this.numeroTargaField;
+            }
+            set {
+                this.numeroTargaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class LoginType {
+        
+        private string codicePinField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string codicePin {
+            get {
+                return this.codicePinField;
+            }
+            set {
+                this.codicePinField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ErrorType {
+        
+        private string[] codiceErroreField;
+        
+        private string[] descrizioneErroreField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("codiceErrore", Order=0)]
+        public string[] codiceErrore {
+            get {
+                return this.codiceErroreField;
+            }
+            set {
+                this.codiceErroreField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("descrizioneErrore", Order=1)]
+        public string[] descrizioneErrore {
+            get {
+                return this.descrizioneErroreField;
+            }
+            set {
+                this.descrizioneErroreField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public enum ItemsChoiceType {
+        
+        comuneResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("provinciaResidenza")]
+        provResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("datiResidenzaEstera")]
+        residenzaEstera,
+    }
+}

@@ -1171,3 +1171,269 @@ namespace DatiCartaCircolazioneAutoveicoloProprietarioServiceReference {
 }
 
 #pragma warning restore 1591
+
+namespace DatiCartaCircolazioneAutoveicoloProprietarioServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.dtt.it/xsd/INFOWS", ConfigurationName="DatiCartaCircolazioneAutoveicoloProprietarioServiceReference.datiCartaCircolazioneAutoveicoloProprietario")]
+    public interface datiCartaCircolazioneAutoveicoloProprietario {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<dettaglioCartaCircolazioneProprietarioAutoveicoloResponse> dettaglioCartaCircolazioneProprietarioAutoveicoloAsync(dettaglioCartaCircolazioneProprietarioAutoveicoloRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class dettaglioCartaCircolazioneProprietarioAutoveicoloResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="dettaglioCartaCircolazioneProprietarioAutoveicoloResponse", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public DettaglioCartaCircolazioneProprietarioVeicoloResponseType dettaglioCartaCircolazioneProprietarioAutoveicoloResponse1;
+        
+        public dettaglioCartaCircolazioneProprietarioAutoveicoloResponse() {
+        }
+        
+        public dettaglioCartaCircolazioneProprietarioAutoveicoloResponse(DettaglioCartaCircolazioneProprietarioVeicoloResponseType dettaglioCartaCircolazioneProprietarioAutoveicoloResponse1) {
+            this.dettaglioCartaCircolazioneProprietarioAutoveicoloResponse1 = dettaglioCartaCircolazioneProprietarioAutoveicoloResponse1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class datiCartaCircolazioneAutoveicoloProprietarioClient : System.ServiceModel.ClientBase<datiCartaCircolazioneAutoveicoloProprietario>, datiCartaCircolazioneAutoveicoloProprietario {
+        
+        public datiCartaCircolazioneAutoveicoloProprietarioClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<dettaglioCartaCircolazioneProprietarioAutoveicoloResponse> datiCartaCircolazioneAutoveicoloProprietario.dettaglioCartaCircolazioneProprietarioAutoveicoloAsync(dettaglioCartaCircolazioneProprietarioAutoveicoloRequest request) {
+            return base.Channel.dettaglioCartaCircolazioneProprietarioAutoveicoloAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<dettaglioCartaCircolazioneProprietarioAutoveicoloResponse> dettaglioCartaCircolazioneProprietarioAutoveicoloAsync(TargaAutoveicoloInputType dettaglioCartaCircolazioneProprietarioAutoveicoloRequest1) {
+            dettaglioCartaCircolazioneProprietarioAutoveicoloRequest inValue = new dettaglioCartaCircolazioneProprietarioAutoveicoloRequest();
+            inValue.dettaglioCartaCircolazioneProprietarioAutoveicoloRequest1 = dettaglioCartaCircolazioneProprietarioAutoveicoloRequest1;
+            return ((datiCartaCircolazioneAutoveicoloProprietario)(this)).dettaglioCartaCircolazioneProprietarioAutoveicoloAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TargaAutoveicoloInputType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ListaComproprietariLocatariType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ErrorType {
+        
+        private string[] codiceErroreField;
+        
+        private string[] descrizioneErroreField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("codiceErrore", Order=0)]
+        public string[] codiceErrore {
+            get {
+                return this.codiceErroreField;
+            }
+            set {
+                this.codiceErroreField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("descrizioneErrore", Order=1)]
+        public string[] descrizioneErrore {
+            get {
+                return this.descrizioneErroreField;
+            }
+            set {
+                this.descrizioneErroreField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public enum ItemsChoiceType {
+        
+        comuneResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("provinciaResidenza")]
+        provResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("datiResidenzaEstera")]
+        residenzaEstera,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class PersonaFisicaType {
+        
+        private AnagraficaType anagraficaField;
+        
+        private DatiResidenzaType residenzaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AnagraficaType anagrafica {
+            get {
+                return this.anagraficaField;
+            }
+            set {
+                this.anagraficaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DatiResidenzaType residenza {
+            get {
+                return this.residenzaField;
+            }
+            set {
+                this.residenzaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class AnagraficaType {
+        
+        private string nomeField;
+        
+        private string cognomeField;
+        
+        private TipoTrattamentoAnagraficaSpecialeType anagraficaSpecialeField;
+        
+        private object itemField;
+        
+        private string codiceFiscaleField;
+        
+        private LuogoOutputType luogoNascitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string cognome {
+            get {
+                return this.cognomeField;
+            }
+            set {
+                this.cognomeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public TipoTrattamentoAnagraficaSpecialeType anagraficaSpeciale {
+            get {
+                return this.anagraficaSpecialeField;
+            }
+            set {
+                this.anagraficaSpecialeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("annoNascita", typeof(string), DataType="gYear", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("dataNascita", typeof(System.DateTime), DataType="date", Order=3)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string codiceFiscale {
+            get {
+                return this.codiceFiscaleField;
+            }
+            set {
+                this.codiceFiscaleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public LuogoOutputType luogoNascita {
+            get {
+                return this.luogoNascitaField;
+            }
+            set {
+                this.luogoNascitaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TipoTrattamentoAnagraficaSpecialeType {
+        
+        private string tipoAnagraficaSpecialeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", IsNullable=true, Order=0)]
+        public string tipoAnagraficaSpeciale {
+            get {
+                return this.tipoAnagraficaSpecialeField;
+            }
+            set {
+                this.tipoAnagraficaSpecialeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class LuogoOutputType {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("luogoEstero", typeof(LuogoEsteroOutputType), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("luogoItaliano", typeof(LuogoItalianoOutputType), Order=0)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

@@ -94,3 +94,62 @@ namespace VerificaCoperturaAssicurativaServiceReference {
         System.Threading.Tasks.Task<verificaAssicurazioneResponse> verificaAssicurazioneAsync(verificaAssicurazioneRequest request);
     }
 }
+
+namespace VerificaCoperturaAssicurativaServiceReference {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class verificaAssicurazioneRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="verificaAssicurazioneRequest", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public VerificaCoperturaAssicurativaInputType verificaAssicurazioneRequest1;
+        
+        public verificaAssicurazioneRequest() {
+        }
+        
+        public verificaAssicurazioneRequest(VerificaCoperturaAssicurativaInputType verificaAssicurazioneRequest1) {
+            this.verificaAssicurazioneRequest1 = verificaAssicurazioneRequest1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class verificaAssicurazioneResponse {
+        
+        public verificaAssicurazioneResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class verificaCoperturaAssicurativaClient : System.ServiceModel.ClientBase<verificaCoperturaAssicurativa>, verificaCoperturaAssicurativa {
+        
+        public verificaCoperturaAssicurativaClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<verificaAssicurazioneResponse> verificaCoperturaAssicurativa.verificaAssicurazioneAsync(verificaAssicurazioneRequest request) {
+            return base.Channel.verificaAssicurazioneAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<verificaAssicurazioneResponse> verificaAssicurazioneAsync(VerificaCoperturaAssicurativaInputType verificaAssicurazioneRequest1) {
+            verificaAssicurazioneRequest inValue = new verificaAssicurazioneRequest();
+            inValue.verificaAssicurazioneRequest1 = verificaAssicurazioneRequest1;
+            return ((verificaCoperturaAssicurativa)(this)).verificaAssicurazioneAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class VerificaCoperturaAssicurativaInputType {
+    }
+}

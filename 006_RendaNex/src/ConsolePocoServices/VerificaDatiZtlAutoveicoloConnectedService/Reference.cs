@@ -674,3 +674,62 @@ namespace VerificaDatiZtlAutoveicoloServiceReference {
         System.Threading.Tasks.Task<verificaDatiZtlAutoveicoloResponse> verificaDatiZtlAutoveicoloAsync(verificaDatiZtlAutoveicoloRequest request);
     }
 }
+
+namespace VerificaDatiZtlAutoveicoloServiceReference {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class verificaDatiZtlAutoveicoloRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="verificaDatiZtlAutoveicoloRequest", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public VerificaDatiZtlAutoveicoloInputType verificaDatiZtlAutoveicoloRequest1;
+        
+        public verificaDatiZtlAutoveicoloRequest() {
+        }
+        
+        public verificaDatiZtlAutoveicoloRequest(VerificaDatiZtlAutoveicoloInputType verificaDatiZtlAutoveicoloRequest1) {
+            this.verificaDatiZtlAutoveicoloRequest1 = verificaDatiZtlAutoveicoloRequest1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class verificaDatiZtlAutoveicoloResponse {
+        
+        public verificaDatiZtlAutoveicoloResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class verificaDatiZtlAutoveicoloClient : System.ServiceModel.ClientBase<verificaDatiZtlAutoveicolo>, verificaDatiZtlAutoveicolo {
+        
+        public verificaDatiZtlAutoveicoloClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<verificaDatiZtlAutoveicoloResponse> verificaDatiZtlAutoveicolo.verificaDatiZtlAutoveicoloAsync(verificaDatiZtlAutoveicoloRequest request) {
+            return base.Channel.verificaDatiZtlAutoveicoloAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<verificaDatiZtlAutoveicoloResponse> verificaDatiZtlAutoveicoloAsync(VerificaDatiZtlAutoveicoloInputType verificaDatiZtlAutoveicoloRequest1) {
+            verificaDatiZtlAutoveicoloRequest inValue = new verificaDatiZtlAutoveicoloRequest();
+            inValue.verificaDatiZtlAutoveicoloRequest1 = verificaDatiZtlAutoveicoloRequest1;
+            return ((verificaDatiZtlAutoveicolo)(this)).verificaDatiZtlAutoveicoloAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class VerificaDatiZtlAutoveicoloInputType {
+    }
+}

@@ -1247,3 +1247,147 @@ namespace StoricoCartaCircolazioneAutoveicoloProprietarioServiceReference {
         }
     }
 }
+
+namespace StoricoCartaCircolazioneAutoveicoloProprietarioServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.dtt.it/xsd/INFOWS", ConfigurationName="StoricoCartaCircolazioneAutoveicoloProprietarioServiceReference.storicoCartaCircolazioneAutoveicoloProprietario")]
+    public interface storicoCartaCircolazioneAutoveicoloProprietario {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<storicoCartaCircolazioneAutoveicoloProprietarioResponse> storicoCartaCircolazioneAutoveicoloProprietarioAsync(storicoCartaCircolazioneAutoveicoloProprietarioRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class storicoCartaCircolazioneAutoveicoloProprietarioResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="storicoCartaCircolazioneAutoveicoloProprietarioResponse", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public StoricoCartaCircolazioneProprietarioVeicoloResponseType storicoCartaCircolazioneAutoveicoloProprietarioResponse1;
+        
+        public storicoCartaCircolazioneAutoveicoloProprietarioResponse() {
+        }
+        
+        public storicoCartaCircolazioneAutoveicoloProprietarioResponse(StoricoCartaCircolazioneProprietarioVeicoloResponseType storicoCartaCircolazioneAutoveicoloProprietarioResponse1) {
+            this.storicoCartaCircolazioneAutoveicoloProprietarioResponse1 = storicoCartaCircolazioneAutoveicoloProprietarioResponse1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class storicoCartaCircolazioneAutoveicoloProprietarioClient : System.ServiceModel.ClientBase<storicoCartaCircolazioneAutoveicoloProprietario>, storicoCartaCircolazioneAutoveicoloProprietario {
+        
+        public storicoCartaCircolazioneAutoveicoloProprietarioClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<storicoCartaCircolazioneAutoveicoloProprietarioResponse> storicoCartaCircolazioneAutoveicoloProprietario.storicoCartaCircolazioneAutoveicoloProprietarioAsync(storicoCartaCircolazioneAutoveicoloProprietarioRequest request) {
+            return base.Channel.storicoCartaCircolazioneAutoveicoloProprietarioAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<storicoCartaCircolazioneAutoveicoloProprietarioResponse> storicoCartaCircolazioneAutoveicoloProprietarioAsync(TargaAutoveicoloStoricoInputType storicoCartaCircolazioneAutoveicoloProprietarioRequest1) {
+            storicoCartaCircolazioneAutoveicoloProprietarioRequest inValue = new storicoCartaCircolazioneAutoveicoloProprietarioRequest();
+            inValue.storicoCartaCircolazioneAutoveicoloProprietarioRequest1 = storicoCartaCircolazioneAutoveicoloProprietarioRequest1;
+            return ((storicoCartaCircolazioneAutoveicoloProprietario)(this)).storicoCartaCircolazioneAutoveicoloProprietarioAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TargaAutoveicoloStoricoInputType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ListaComproprietariLocatariType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ErrorType {
+        
+        private string[] codiceErroreField;
+        
+        private string[] descrizioneErroreField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("codiceErrore", Order=0)]
+        public string[] codiceErrore {
+            get {
+                return this.codiceErroreField;
+            }
+            set {
+                this.codiceErroreField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("descrizioneErrore", Order=1)]
+        public string[] descrizioneErrore {
+            get {
+                return this.descrizioneErroreField;
+            }
+            set {
+                this.descrizioneErroreField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public enum ItemsChoiceType {
+        
+        comuneResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("provinciaResidenza")]
+        provResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("datiResidenzaEstera")]
+        residenzaEstera,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class PersonaFisicaType {
+        
+        private AnagraficaType anagraficaField;
+        
+        private DatiResidenzaType residenzaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AnagraficaType anagrafica {
+            get {
+                return this.anagraficaField;
+            }
+            set {
+                this.anagraficaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DatiResidenzaType residenza {
+            get {
+                return this.residenzaField;
+            }
+            set {
+                this.residenzaField = value;
+            }
+        }
+    }
+}

@@ -205,3 +205,83 @@ namespace DatiRevisioneVeicoloServiceReference {
         }
     }
 }
+
+namespace DatiRevisioneVeicoloServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.dtt.it/xsd/INFOWS", ConfigurationName="DatiRevisioneVeicoloServiceReference.datiRevisioneVeicolo")]
+    public interface datiRevisioneVeicolo {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<datiRevisioneVeicoloResponse> datiRevisioneVeicoloAsync(datiRevisioneVeicoloRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class datiRevisioneVeicoloRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="datiRevisioneVeicoloRequest", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public DatiRevisioneVeicoloInputType datiRevisioneVeicoloRequest1;
+        
+        public datiRevisioneVeicoloRequest() {
+        }
+        
+        public datiRevisioneVeicoloRequest(DatiRevisioneVeicoloInputType datiRevisioneVeicoloRequest1) {
+            this.datiRevisioneVeicoloRequest1 = datiRevisioneVeicoloRequest1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class datiRevisioneVeicoloResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="datiRevisioneVeicoloResponse", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public DatiRevisioneVeicoloResponseType datiRevisioneVeicoloResponse1;
+        
+        public datiRevisioneVeicoloResponse() {
+        }
+        
+        public datiRevisioneVeicoloResponse(DatiRevisioneVeicoloResponseType datiRevisioneVeicoloResponse1) {
+            this.datiRevisioneVeicoloResponse1 = datiRevisioneVeicoloResponse1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class datiRevisioneVeicoloClient : System.ServiceModel.ClientBase<datiRevisioneVeicolo>, datiRevisioneVeicolo {
+        
+        public datiRevisioneVeicoloClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<datiRevisioneVeicoloResponse> datiRevisioneVeicolo.datiRevisioneVeicoloAsync(datiRevisioneVeicoloRequest request) {
+            return base.Channel.datiRevisioneVeicoloAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<datiRevisioneVeicoloResponse> datiRevisioneVeicoloAsync(DatiRevisioneVeicoloInputType datiRevisioneVeicoloRequest1) {
+            datiRevisioneVeicoloRequest inValue = new datiRevisioneVeicoloRequest();
+            inValue.datiRevisioneVeicoloRequest1 = datiRevisioneVeicoloRequest1;
+            return ((datiRevisioneVeicolo)(this)).datiRevisioneVeicoloAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public enum TipoVeicolo {
+        
+        AUTOVEICOLO,
+        
+        MOTOVEICOLO,
+        
+        RIMORCHIO,
+        
+        CICLOMOTORE,
+    }
+}

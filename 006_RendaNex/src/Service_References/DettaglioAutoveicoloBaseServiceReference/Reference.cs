@@ -631,3 +631,188 @@ namespace DettaglioAutoveicoloBaseServiceReference {
         }
     }
 }
+
+namespace DettaglioAutoveicoloBaseServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.dtt.it/xsd/INFOWS", ConfigurationName="DettaglioAutoveicoloBaseServiceReference.dettaglioAutoveicoloBase")]
+    public interface dettaglioAutoveicoloBase {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<dettaglioAutoveicoloBaseResponse> dettaglioAutoveicoloBaseAsync(dettaglioAutoveicoloBaseRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class dettaglioAutoveicoloBaseClient : System.ServiceModel.ClientBase<dettaglioAutoveicoloBase>, dettaglioAutoveicoloBase {
+        
+        public dettaglioAutoveicoloBaseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<dettaglioAutoveicoloBaseResponse> dettaglioAutoveicoloBase.dettaglioAutoveicoloBaseAsync(dettaglioAutoveicoloBaseRequest request) {
+            return base.Channel.dettaglioAutoveicoloBaseAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<dettaglioAutoveicoloBaseResponse> dettaglioAutoveicoloBaseAsync(DettaglioAutoveicoloBaseType dettaglioAutoveicoloBaseRequest1) {
+            dettaglioAutoveicoloBaseRequest inValue = new dettaglioAutoveicoloBaseRequest();
+            inValue.dettaglioAutoveicoloBaseRequest1 = dettaglioAutoveicoloBaseRequest1;
+            return ((dettaglioAutoveicoloBase)(this)).dettaglioAutoveicoloBaseAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioAutoveicoloBaseType {
+        
+        private LoginType loginField;
+        
+        private DettaglioAutoveicoloBaseInputType dettaglioAutoveicoloBaseInputField;
+        
+        private bool pdfField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public LoginType login {
+            get {
+                return this.loginField;
+            }
+            set {
+                this.loginField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DettaglioAutoveicoloBaseInputType dettaglioAutoveicoloBaseInput {
+            get {
+                return this.dettaglioAutoveicoloBaseInputField;
+            }
+            set {
+                this.dettaglioAutoveicoloBaseInputField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool pdf {
+            get {
+                return this.pdfField;
+            }
+            set {
+                this.pdfField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioVeicoloBaseOutputType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TelaioType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ErrorType {
+        
+        private string[] codiceErroreField;
+        
+        private string[] descrizioneErroreField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("codiceErrore", Order=0)]
+        public string[] codiceErrore {
+            get {
+                return this.codiceErroreField;
+            }
+            set {
+                this.codiceErroreField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("descrizioneErrore", Order=1)]
+        public string[] descrizioneErrore {
+            get {
+                return this.descrizioneErroreField;
+            }
+            set {
+                this.descrizioneErroreField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class LoginType {
+        
+        private string codicePinField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string codicePin {
+            get {
+                return this.codicePinField;
+            }
+            set {
+                this.codicePinField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TargaType {
+        
+        private string numeroTargaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string numeroTarga {
+            get {
+                return this.numeroTargaField;
+            }
+            set {
+                this.numeroTargaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class RecordMessaggiType {
+        
+        private string testoMessaggioField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string testoMessaggio {
+            get {
+                return this.testoMessaggioField;
+            }
+            set {
+                this.testoMessaggioField = value;
+            }
+        }
+    }
+}

@@ -1091,3 +1091,121 @@ namespace DettaglioAutoveicoloComproprietariTrasferimentiResServiceReference {
         }
     }
 }
+
+namespace DettaglioAutoveicoloComproprietariTrasferimentiResServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.dtt.it/xsd/INFOWS", ConfigurationName="DettaglioAutoveicoloComproprietariTrasferimentiResServiceReference.dettaglioAutoveicoloComproprietariTrasferimentiRes")]
+    public interface dettaglioAutoveicoloComproprietariTrasferimentiRes {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<dettaglioAutoveicoloComproprietariTrasferimentiResResponse> dettaglioAutoveicoloComproprietariTrasferimentiResAsync(dettaglioAutoveicoloComproprietariTrasferimentiResRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class dettaglioAutoveicoloComproprietariTrasferimentiResRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="dettaglioAutoveicoloComproprietariTrasferimentiResRequest", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public DettaglioAutoveicoloBaseType dettaglioAutoveicoloComproprietariTrasferimentiResRequest1;
+        
+        public dettaglioAutoveicoloComproprietariTrasferimentiResRequest() {
+        }
+        
+        public dettaglioAutoveicoloComproprietariTrasferimentiResRequest(DettaglioAutoveicoloBaseType dettaglioAutoveicoloComproprietariTrasferimentiResRequest1) {
+            this.dettaglioAutoveicoloComproprietariTrasferimentiResRequest1 = dettaglioAutoveicoloComproprietariTrasferimentiResRequest1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class dettaglioAutoveicoloComproprietariTrasferimentiResResponse {
+        
+        public dettaglioAutoveicoloComproprietariTrasferimentiResResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class dettaglioAutoveicoloComproprietariTrasferimentiResClient : System.ServiceModel.ClientBase<dettaglioAutoveicoloComproprietariTrasferimentiRes>, dettaglioAutoveicoloComproprietariTrasferimentiRes {
+        
+        public dettaglioAutoveicoloComproprietariTrasferimentiResClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<dettaglioAutoveicoloComproprietariTrasferimentiResResponse> dettaglioAutoveicoloComproprietariTrasferimentiRes.dettaglioAutoveicoloComproprietariTrasferimentiResAsync(dettaglioAutoveicoloComproprietariTrasferimentiResRequest request) {
+            return base.Channel.dettaglioAutoveicoloComproprietariTrasferimentiResAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<dettaglioAutoveicoloComproprietariTrasferimentiResResponse> dettaglioAutoveicoloComproprietariTrasferimentiResAsync(DettaglioAutoveicoloBaseType dettaglioAutoveicoloComproprietariTrasferimentiResRequest1) {
+            dettaglioAutoveicoloComproprietariTrasferimentiResRequest inValue = new dettaglioAutoveicoloComproprietariTrasferimentiResRequest();
+            inValue.dettaglioAutoveicoloComproprietariTrasferimentiResRequest1 = dettaglioAutoveicoloComproprietariTrasferimentiResRequest1;
+            return ((dettaglioAutoveicoloComproprietariTrasferimentiRes)(this)).dettaglioAutoveicoloComproprietariTrasferimentiResAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioAutoveicoloBaseType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ListaSinonimiAnagraficaVeicoloType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ListaTelaioVeicoloType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public enum ItemsChoiceType {
+        
+        comuneResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("provinciaResidenza")]
+        provResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("datiResidenzaEstera")]
+        residenzaEstera,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class RecordMessaggiType {
+        
+        private string testoMessaggioField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string testoMessaggio {
+            get {
+                return this.testoMessaggioField;
+            }
+            set {
+                this.testoMessaggioField = value;
+            }
+        }
+    }
+}

@@ -1093,3 +1093,607 @@ namespace DettaglioRimorchioComproprietariServiceReference {
 }
 
 #pragma warning restore 1591
+
+namespace DettaglioRimorchioComproprietariServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.dtt.it/xsd/INFOWS", ConfigurationName="DettaglioRimorchioComproprietariServiceReference.dettaglioRimorchioComproprietari")]
+    public interface dettaglioRimorchioComproprietari {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<dettaglioRimorchioComproprietariResponse> dettaglioRimorchioComproprietariAsync(dettaglioRimorchioComproprietariRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class dettaglioRimorchioComproprietariRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="dettaglioRimorchioComproprietariRequest", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public DettaglioRimorchioInputType dettaglioRimorchioComproprietariRequest1;
+        
+        public dettaglioRimorchioComproprietariRequest() {
+        }
+        
+        public dettaglioRimorchioComproprietariRequest(DettaglioRimorchioInputType dettaglioRimorchioComproprietariRequest1) {
+            this.dettaglioRimorchioComproprietariRequest1 = dettaglioRimorchioComproprietariRequest1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class dettaglioRimorchioComproprietariResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="dettaglioRimorchioComproprietariResponse", Namespace="http://www.dtt.it/xsd/INFOWS", Order=0)]
+        public DettaglioRimorchioComproprietariResponseType dettaglioRimorchioComproprietariResponse1;
+        
+        public dettaglioRimorchioComproprietariResponse() {
+        }
+        
+        public dettaglioRimorchioComproprietariResponse(DettaglioRimorchioComproprietariResponseType dettaglioRimorchioComproprietariResponse1) {
+            this.dettaglioRimorchioComproprietariResponse1 = dettaglioRimorchioComproprietariResponse1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public partial class dettaglioRimorchioComproprietariClient : System.ServiceModel.ClientBase<dettaglioRimorchioComproprietari>, dettaglioRimorchioComproprietari {
+        
+        public dettaglioRimorchioComproprietariClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<dettaglioRimorchioComproprietariResponse> dettaglioRimorchioComproprietari.dettaglioRimorchioComproprietariAsync(dettaglioRimorchioComproprietariRequest request) {
+            return base.Channel.dettaglioRimorchioComproprietariAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<dettaglioRimorchioComproprietariResponse> dettaglioRimorchioComproprietariAsync(DettaglioRimorchioInputType dettaglioRimorchioComproprietariRequest1) {
+            dettaglioRimorchioComproprietariRequest inValue = new dettaglioRimorchioComproprietariRequest();
+            inValue.dettaglioRimorchioComproprietariRequest1 = dettaglioRimorchioComproprietariRequest1;
+            return ((dettaglioRimorchioComproprietari)(this)).dettaglioRimorchioComproprietariAsync(inValue);
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioRimorchioInputType {
+        
+        private LoginType loginField;
+        
+        private DettaglioRimorchioBaseInputType dettaglioRimorchioBaseInputField;
+        
+        private bool pdfField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public LoginType login {
+            get {
+                return this.loginField;
+            }
+            set {
+                this.loginField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DettaglioRimorchioBaseInputType dettaglioRimorchioBaseInput {
+            get {
+                return this.dettaglioRimorchioBaseInputField;
+            }
+            set {
+                this.dettaglioRimorchioBaseInputField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool pdf {
+            get {
+                return this.pdfField;
+            }
+            set {
+                this.pdfField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioRimorchioBaseInputType {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("targa", typeof(TargaType), Order=0)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioRimorchioComproprietariResponseType {
+        
+        private object[] itemsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("dettaglioRimorchioComproprietariOutput", typeof(DettaglioRimorchioComproprietariOutputType), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("errore", typeof(ErrorType), Order=0)]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DettaglioRimorchioComproprietariOutputType {
+        
+        private object[] itemsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("datiRimorchioComproprietari", typeof(DatiRimorchioComproprietariOutputType), Order=0)]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class DatiRimorchioComproprietariOutputType {
+        
+        private DatiProprietarioType datiProprietarioField;
+        
+        private DatiVeicoloType datiVeicoloField;
+        
+        private DatiUltimaRevisioneType datiUltimaRevisioneField;
+        
+        private DatiCartaCircolazioneType datiCartaCircolazioneField;
+        
+        private DatiIscrizioneRegistroStoricoType datiIscrizioneRegistroStoricoField;
+        
+        private RecordComproprietariLocatari[] listaComproprietariLocatariField;
+        
+        private DatiAggiuntiviVeicoloType datiAggiuntiviTecniciField;
+        
+        private RecordCronologiaIntestazioneProvvisoria[] listaCronologiaIntestazioneProvvisoriaField;
+        
+        private RecordCronologiaDatiAnagrafici[] listaCronologiaDatiAnagraficiField;
+        
+        private RecordMessaggiType[] listaMessaggiField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DatiProprietarioType datiProprietario {
+            get {
+                return this.datiProprietarioField;
+            }
+            set {
+                this.datiProprietarioField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DatiVeicoloType datiVeicolo {
+            get {
+                return this.datiVeicoloField;
+            }
+            set {
+                this.datiVeicoloField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DatiUltimaRevisioneType datiUltimaRevisione {
+            get {
+                return this.datiUltimaRevisioneField;
+            }
+            set {
+                this.datiUltimaRevisioneField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DatiCartaCircolazioneType datiCartaCircolazione {
+            get {
+                return this.datiCartaCircolazioneField;
+            }
+            set {
+                this.datiCartaCircolazioneField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public DatiIscrizioneRegistroStoricoType datiIscrizioneRegistroStorico {
+            get {
+                return this.datiIscrizioneRegistroStoricoField;
+            }
+            set {
+                this.datiIscrizioneRegistroStoricoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=5)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("comproprietariLocatari", IsNullable=false)]
+        public RecordComproprietariLocatari[] listaComproprietariLocatari {
+            get {
+                return this.listaComproprietariLocatariField;
+            }
+            set {
+                this.listaComproprietariLocatariField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public DatiAggiuntiviVeicoloType datiAggiuntiviTecnici {
+            get {
+                return this.datiAggiuntiviTecniciField;
+            }
+            set {
+                this.datiAggiuntiviTecniciField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=7)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cronologiaIntestazioneProvvisoria", IsNullable=false)]
+        public RecordCronologiaIntestazioneProvvisoria[] listaCronologiaIntestazioneProvvisoria {
+            get {
+                return this.listaCronologiaIntestazioneProvvisoriaField;
+            }
+            set {
+                this.listaCronologiaIntestazioneProvvisoriaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=8)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cronologiaDatiAnagrafici", IsNullable=false)]
+        public RecordCronologiaDatiAnagrafici[] listaCronologiaDatiAnagrafici {
+            get {
+                return this.listaCronologiaDatiAnagraficiField;
+            }
+            set {
+                this.listaCronologiaDatiAnagraficiField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=9)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("messaggio", IsNullable=false)]
+        public RecordMessaggiType[] listaMessaggi {
+            get {
+                return this.listaMessaggiField;
+            }
+            set {
+                this.listaMessaggiField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class RecordCronologiaDatiAnagrafici {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class PersonaFisicaType {
+        
+        private AnagraficaType anagraficaField;
+        
+        private DatiResidenzaType residenzaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AnagraficaType anagrafica {
+            get {
+                return this.anagraficaField;
+            }
+            set {
+                this.anagraficaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DatiResidenzaType residenza {
+            get {
+                return this.residenzaField;
+            }
+            set {
+                this.residenzaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class AnagraficaType {
+        
+        private string nomeField;
+        
+        private string cognomeField;
+        
+        private TipoTrattamentoAnagraficaSpecialeType anagraficaSpecialeField;
+        
+        private object itemField;
+        
+        private string codiceFiscaleField;
+        
+        private LuogoOutputType luogoNascitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string cognome {
+            get {
+                return this.cognomeField;
+            }
+            set {
+                this.cognomeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public TipoTrattamentoAnagraficaSpecialeType anagraficaSpeciale {
+            get {
+                return this.anagraficaSpecialeField;
+            }
+            set {
+                this.anagraficaSpecialeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("annoNascita", typeof(string), DataType="gYear", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("dataNascita", typeof(System.DateTime), DataType="date", Order=3)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string codiceFiscale {
+            get {
+                return this.codiceFiscaleField;
+            }
+            set {
+                this.codiceFiscaleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public LuogoOutputType luogoNascita {
+            get {
+                return this.luogoNascitaField;
+            }
+            set {
+                this.luogoNascitaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TipoTrattamentoAnagraficaSpecialeType {
+        
+        private string tipoAnagraficaSpecialeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", IsNullable=true, Order=0)]
+        public string tipoAnagraficaSpeciale {
+            get {
+                return this.tipoAnagraficaSpecialeField;
+            }
+            set {
+                this.tipoAnagraficaSpecialeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class LuogoOutputType {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("luogoEstero", typeof(LuogoEsteroOutputType), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("luogoItaliano", typeof(LuogoItalianoOutputType), Order=0)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class LuogoEsteroOutputType {
+        
+        private string localitaEsteraField;
+        
+        private string codiceInternazionaleEsteroField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string localitaEstera {
+            get {
+                return this.localitaEsteraField;
+            }
+            set {
+                this.localitaEsteraField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string codiceInternazionaleEstero {
+            get {
+                return this.codiceInternazionaleEsteroField;
+            }
+            set {
+                this.codiceInternazionaleEsteroField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class RecordMessaggiType {
+        
+        private string testoMessaggioField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string testoMessaggio {
+            get {
+                return this.testoMessaggioField;
+            }
+            set {
+                this.testoMessaggioField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class TargaType {
+        
+        private string numeroTargaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string numeroTarga {
+            get {
+                return this.numeroTargaField;
+            }
+            set {
+                this.numeroTargaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class LoginType {
+        
+        private string codicePinField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string codicePin {
+            get {
+                return this.codicePinField;
+            }
+            set {
+                this.codicePinField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public partial class ErrorType {
+        
+        private string[] codiceErroreField;
+        
+        private string[] descrizioneErroreField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("codiceErrore", Order=0)]
+        public string[] codiceErrore {
+            get {
+                return this.codiceErroreField;
+            }
+            set {
+                this.codiceErroreField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("descrizioneErrore", Order=1)]
+        public string[] descrizioneErrore {
+            get {
+                return this.descrizioneErroreField;
+            }
+            set {
+                this.descrizioneErroreField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.dtt.it/xsd/INFOWS")]
+    public enum ItemsChoiceType {
+        
+        comuneResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("provinciaResidenza")]
+        provResidenza,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("datiResidenzaEstera")]
+        residenzaEstera,
+    }
+}
