@@ -84,11 +84,11 @@ namespace HubVisureCore.Services
                 // 41=Targa Rimorchio ==> 2
                 // 46=Targa speciale macchine agricole per rimorchi
 
-                if (targa.Tipo == TipoTarga.Autoveicolo)
+                if (targa.Tipo == TipoTarga.AutoVeicolo)
                 {
                     datiRichiesta.SerieTarga = "1"; //T.Auto
                 }
-                else if (targa.Tipo == TipoTarga.Motoveicolo)
+                else if (targa.Tipo == TipoTarga.MotoVeicolo)
                 {
                     datiRichiesta.SerieTarga = "4"; //Targa Motociclo
                 }
@@ -192,7 +192,7 @@ namespace HubVisureCore.Services
 
         /*******************************/
 
-        Task<(bool Success, System.Collections.Generic.List<Exception> exceptions)> IVisureService.IsAlive()
+        Task<(bool, System.Collections.Generic.List<Exception>)> IVisureService.IsAlive()
         {
             return base.IsAlive();
         }

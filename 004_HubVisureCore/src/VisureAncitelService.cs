@@ -70,7 +70,7 @@ namespace HubVisureCore.Services
                 var datiRichiestaGruppo = new AciPraService.datiRichiestaVTT
                 {
                     Targa = targa.Numero,
-                    TipoRichiesta = AciPraService.tipoRichiesta.Item1,
+                    TipoRichiesta = AciPraService.tipoRichiesta.Targa,
                     DataRichiesta = DateTime.Now.ToString("dd/MM/yyyy")
                 };
 
@@ -85,13 +85,13 @@ namespace HubVisureCore.Services
                 //26=Targa macchina agricola.
                 //41=Targa Rimorchio ==> 2
 
-                if (targa.Tipo == TipoTarga.Autoveicolo)
+                if (targa.Tipo == TipoTarga.AutoVeicolo)
                 {
                     datiRichiestaGruppo.SerieTarga = AciPraService.datiRichiestaVTTSerieTarga.Item1;
                 }
-                else if (targa.Tipo == TipoTarga.Motoveicolo)
+                else if (targa.Tipo == TipoTarga.MotoVeicolo)
                 {
-                    datiRichiestaGruppo.SerieTarga = AciPraService.datiRichiestaVTTSerieTarga.Item3;
+                    datiRichiestaGruppo.SerieTarga = AciPraService.datiRichiestaVTTSerieTarga.Item4;
                 }
                 else if (targa.Tipo == TipoTarga.Rimorchio)
                 {
@@ -210,7 +210,7 @@ namespace HubVisureCore.Services
 
         /*******************************/
 
-        Task<(bool Success, System.Collections.Generic.List<Exception> exceptions)> IVisureService.IsAlive()
+        Task<(bool, System.Collections.Generic.List<Exception>)> IVisureService.IsAlive()
         {
             return base.IsAlive();
         }

@@ -109,11 +109,11 @@ namespace HubVisureCore.Services
         private static string GetGianoType(TargaModel targa)
         {
             var tipo = "";
-            if (targa.Tipo == TipoTarga.Autoveicolo)
+            if (targa.Tipo == TipoTarga.AutoVeicolo)
             {
                 tipo = "AUTOVEICOLO";
             }
-            else if (targa.Tipo == TipoTarga.Motoveicolo)
+            else if (targa.Tipo == TipoTarga.MotoVeicolo)
             {
                 tipo = "MOTOVEICOLO";
             }
@@ -228,7 +228,7 @@ namespace HubVisureCore.Services
 
         /*******************************/
 
-        Task<(bool Success, System.Collections.Generic.List<Exception> exceptions)> IVisureService.IsAlive()
+        Task<(bool, System.Collections.Generic.List<Exception>)> IVisureService.IsAlive()
         {
             return base.IsAlive();
         }

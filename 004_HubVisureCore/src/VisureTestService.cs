@@ -112,7 +112,7 @@ namespace HubVisureCore.Services
         #endregion HUB METHODS
 
         #region UTILITY METHODS
-        async Task<(Boolean Result, List<Exception> Errors)> IVisureService.IsAlive()
+        async Task<(Boolean, List<Exception>)> IVisureService.IsAlive()
         {
             return await base.IsAlive();
         }

@@ -21,17 +21,17 @@ namespace HubVisureGalmeVex.Controllers
                 Password = "",
                 Providers = new List<VisureProvider>
                     {
-                        VisureProvider.Aci,
-                        VisureProvider.Ancitel,
-                        VisureProvider.Giano,
-                        VisureProvider.Symeria
+                        VisureProvider.ACI,
+                        VisureProvider.ANCITEL,
+                        VisureProvider.GIANO,
+                        VisureProvider.SYMERIA
                     },
                 Targa = "",
                 TipoTarga = TipoTarga.Italiana,
                 TipiTarga = new List<TipoTarga> { 
                     TipoTarga.Italiana,
                     TipoTarga.Straniera,
-                    TipoTarga.Prova,
+                    TipoTarga.TargaProva,
                     TipoTarga.Ciclomotore,
                     TipoTarga.Rimorchio
                 },

@@ -280,16 +280,16 @@ namespace HubVisureGalmeVex.Controllers
             IVisureService visureService;
             switch (request.Provider)
             {
-                case HubCore.VisureProvider.Aci:
+                case HubCore.VisureProvider.ACI:
                     visureService = new VisureAciService(_currentSettings.AciUriBase);
                     break;
-                case HubCore.VisureProvider.Giano:
+                case HubCore.VisureProvider.GIANO:
                     visureService = new VisureGianoService(_currentSettings.GianoUriBase);
                     break;
-                case HubCore.VisureProvider.Ancitel:
+                case HubCore.VisureProvider.ANCITEL:
                     visureService = new VisureAncitelService(_currentSettings.AncitelUriBase);
                     break;
-                case HubCore.VisureProvider.Symeria:
+                case HubCore.VisureProvider.SYMERIA:
                     visureService = new VisureSYMERIAService(_currentSettings.SYMERIAUriBase);
                     break;
                 default:

@@ -6,7 +6,6 @@ using HubCore;
 using HubVisureCore.Extensions;
 using Microsoft.Extensions.Logging;
 using RendaNex;
-using Models = HubCore.Models;
 using GalmeVex = HubCore.Attributes;
 using static RendaNex.SYMERIAProxy;
 using GetCBEOwnerHolderByRegNumAndDateServiceReference;
@@ -20,6 +19,8 @@ using MacchinaAgricola = DettaglioMacchinaAgricolaComproprietariServiceReference
 
 namespace HubVisureCore.Services
 {
+    using Models = HubCore.Models;
+
     [GalmeVex.GalmeVexProvider(Key = "SYMERIA")]
     public class VisureSYMERIAService : HubCore.Classes.VisureServiceBase, HubCore.Services.IVisureService
     {
@@ -87,19 +88,19 @@ namespace HubVisureCore.Services
         {
             switch (targa.Tipo)
             {
-                case TipoTarga.AUTOVEICOLO:
+                case TipoTarga.AutoVeicolo:
                 return await GetDettaglioAutoveicolo(auth, targa);
 
-                case TipoTarga.MOTOVEICOLO:
+                case TipoTarga.MotoVeicolo:
                 return await GetDettaglioMotoveicolo(auth, targa);
 
-                case TipoTarga.RIMORCHIO:
+                case TipoTarga.Rimorchio:
                 return await GetDettaglioRimorchio(auth, targa);
 
-                case TipoTarga.CICLOMOTORE:
+                case TipoTarga.Ciclomotore:
                 return await GetDettaglioCiclomotore(auth, targa);
 
-                case TipoTarga.PROVA:
+                case TipoTarga.TargaProva:
                 return await GetDettaglioTargaProva(auth, targa);
 
                 default:
@@ -188,42 +189,42 @@ namespace HubVisureCore.Services
 
                         switch (targa.CaseDescription)
                         {
-                            case Models.CaseDescriptionEnum.ECCESSO_VELOCITA:
+                            case Models.CaseDescriptionEnum.Speeding:
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseCode = CBECaseCodesType.Item00;
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseDesc = "ECCESSO DI VELOCITÀ";
                             break;
 
-                            case Models.CaseDescriptionEnum.ALCOL:
+                            case Models.CaseDescriptionEnum.DrinkDriving:
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseCode = CBECaseCodesType.Item01;
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseDesc = "GUIDA IN STATO DI EBBREZZA";
                             break;
 
-                            case Models.CaseDescriptionEnum.CINTURA:
+                            case Models.CaseDescriptionEnum.NonUseOfSeatBelt:
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseCode = CBECaseCodesType.Item02;
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseDesc = "MANCATO USO DELLA CINTURA DI SICUREZZA";
                             break;
 
-                            case Models.CaseDescriptionEnum.SEMAFORO:
+                            case Models.CaseDescriptionEnum.FailingToStopAtRedTrafficLight:
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseCode = CBECaseCodesType.Item03;
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseDesc = "MANCATO ARRESTO DAVANTI A UN SEMAFORO ROSSO";
                             break;
 
-                            case Models.CaseDescriptionEnum.CORSIA:
+                            case Models.CaseDescriptionEnum.UseOfForbiddenLane:
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseCode = CBECaseCodesType.Item04;
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseDesc = "CIRCOLAZIONE SU UNA CORSIA VIETATA";
                             break;
 
-                            case Models.CaseDescriptionEnum.DROGA:
+                            case Models.CaseDescriptionEnum.DrivingUnderTheInfluenceOfDrugs:
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseCode = CBECaseCodesType.Item05;
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseDesc = "GUIDA SOTTO L'INFLUSSO DI SOSTANZE STUPEFACENTI";
                             break;
 
-                            case Models.CaseDescriptionEnum.CASCO:
+                            case Models.CaseDescriptionEnum.FailingToWearASafetyHelmet:
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseCode = CBECaseCodesType.Item06;
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseDesc = "MANCATO USO DEL CASCO PROTETTIVO";
                             break;
 
-                            case Models.CaseDescriptionEnum.TELEFONO:
+                            case Models.CaseDescriptionEnum.IllegallyUsingAMobilePhoneOrAnyOtherCommunicationDevicesWhileDriving:
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseCode = CBECaseCodesType.Item07;
                             investigationBy.CBEOwnerHolderByRegNumAndDate.Body.InformationRequest.CaseDescription.CaseDesc = "USO INDEBITO DI TELEFONO CELLULARE O DI ALTRI DISPOSITIVI DI COMUNICAZIONE DURANTE LA GUIDA";
                             break;
@@ -290,22 +291,22 @@ namespace HubVisureCore.Services
             var ricerca = Copertura.TipoVeicolo.AUTOVEICOLO;
             switch (tipo)
             {
-                case TipoTarga.AUTOVEICOLO:
+                case TipoTarga.AutoVeicolo:
                 ricerca = Copertura.TipoVeicolo.AUTOVEICOLO;
                 break;
-                case TipoTarga.MOTOVEICOLO:
+                case TipoTarga.MotoVeicolo:
                 ricerca = Copertura.TipoVeicolo.MOTOVEICOLO;
                 break;
-                case TipoTarga.CICLOMOTORE:
+                case TipoTarga.Ciclomotore:
                 ricerca = Copertura.TipoVeicolo.CICLOMOTORE;
                 break;
-                case TipoTarga.RIMORCHIO:
+                case TipoTarga.Rimorchio:
                 ricerca = Copertura.TipoVeicolo.RIMORCHIO;
                 break;
-                case TipoTarga.MCA:
+                case TipoTarga.MacchinaAgricola:
                 ricerca = Copertura.TipoVeicolo.MQA;
                 break;
-                case TipoTarga.MCO:
+                case TipoTarga.MacchinaOperatrice:
                 ricerca = Copertura.TipoVeicolo.MQO;
                 break;
                 default:
@@ -892,7 +893,7 @@ namespace HubVisureCore.Services
             #endregion
 
             #region Selettore
-            Task<(bool Check, List<Exception> Errors)> HubCore.Services.IVisureService.IsAlive()
+            Task<(bool, List<Exception>)> HubCore.Services.IVisureService.IsAlive()
             {
             return base.IsAlive();
             }

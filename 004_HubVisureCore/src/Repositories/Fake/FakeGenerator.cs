@@ -1,5 +1,4 @@
 using HubVisureCore.Models;
-using HubVisureCore.Repositories;
 using System.Collections.Generic;
 using static HubVisureCore.FakeFactories.RandomGeneratorFactory;
 

@@ -3,7 +3,7 @@ using AliasNs = DettaglioAutoveicoloComproprietariServiceReference;
 using MotoNs = DettaglioMotoveicoloComproprietariServiceReference;
 using CicloNs = DettaglioCiclomotoreComproprietariServiceReference;
 using RimoNs = DettaglioRimorchioComproprietariServiceReference;
-using HubCore.Models.VisuraByTargaResponse;
+using static HubCore.Models.VisuraByTargaResponse;
 
 namespace HubVisureCore.Extensions
 {

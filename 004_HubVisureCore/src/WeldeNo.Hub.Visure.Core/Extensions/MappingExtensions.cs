@@ -179,7 +179,7 @@ namespace HubVisureCore.Extensions
 
             var visuraTargaTelaioResponse = sender.visuratargatelaioresponse1.FirstOrDefault();
 
-            if(visuraTargaTelaioResponse.Esito?.CodiceEsito == AciPraService.codiceEsito.Item0)
+            if(visuraTargaTelaioResponse.Esito?.CodiceEsito == AciPraService.codiceEsito.VTT000)
             {
                 response.DatiVeicoloComproprietari = new VisuraByTargaResponse.Dativeicolocomproprietari();
                 response.DatiVeicoloComproprietari.DatiProprietario = new VisuraByTargaResponse.Datiproprietario();
@@ -422,7 +422,7 @@ namespace HubVisureCore.Extensions
 
                                 if (intestatario.Denominazione?.Sesso == "FEMMINILE")
                                 {
-                                    anagrafica.Sesso = VisuraByTargaResponse.SessoType.FEMMINILE;
+                                    anagrafica.Sesso = VisuraByTargaResponse.SessoType.F;
                                 }
 
                                 VisuraByTargaResponse.Residenza residenza = new VisuraByTargaResponse.Residenza()
@@ -1521,15 +1521,15 @@ namespace HubVisureCore.Extensions
 
                                 if (vehOwnerInformation.VehHolderGender.VehHolderGenderCode == GetCBEOwnerHolderByRegNumAndDateServiceReference.GenderType.Item2)
                                 {
-                                    response.DatiVeicoloComproprietari.DatiProprietario.PersonaFisica.Anagrafica.Sesso = VisuraByTargaResponse.SessoType.FEMMINILE;
+                                    response.DatiVeicoloComproprietari.DatiProprietario.PersonaFisica.Anagrafica.Sesso = VisuraByTargaResponse.SessoType.F;
                                 }
                                 else if (vehOwnerInformation.VehHolderGender.VehHolderGenderCode == GetCBEOwnerHolderByRegNumAndDateServiceReference.GenderType.Item1) 
                                 {
-                                    response.DatiVeicoloComproprietari.DatiProprietario.PersonaFisica.Anagrafica.Sesso = VisuraByTargaResponse.SessoType.MASCHIO;
+                                    response.DatiVeicoloComproprietari.DatiProprietario.PersonaFisica.Anagrafica.Sesso = VisuraByTargaResponse.SessoType.M;
                                 }
                                 else
                                 {
-                                    response.DatiVeicoloComproprietari.DatiProprietario.PersonaFisica.Anagrafica.Sesso = VisuraByTargaResponse.SessoType.NONDETERMINATO;
+                                    response.DatiVeicoloComproprietari.DatiProprietario.PersonaFisica.Anagrafica.Sesso = VisuraByTargaResponse.SessoType.U;
                                 }
 
 

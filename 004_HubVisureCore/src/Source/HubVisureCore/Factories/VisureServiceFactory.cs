@@ -36,8 +36,8 @@ namespace HubVisureCore.Factories
         {
             IVisureService service = null!;
             if (provider == VisureProvider.ACI) service = new VisureAciService(pathWs.AciUriBase);
-            else if (provider == VisureProvider.Giano) service = new VisureGianoService(pathWs.GianoUriBase);
-            else if (provider == VisureProvider.Ancitel) service = new VisureAncitelService(pathWs.AncitelUriBase);
+            else if (provider == VisureProvider.GIANO) service = new VisureGianoService(pathWs.GianoUriBase);
+            else if (provider == VisureProvider.ANCITEL) service = new VisureAncitelService(pathWs.AncitelUriBase);
             else if (provider == VisureProvider.SYMERIA) service = new VisureSYMERIAService(pathWs.SYMERIAUriBase);
             else service = new VisureTestService("");
 

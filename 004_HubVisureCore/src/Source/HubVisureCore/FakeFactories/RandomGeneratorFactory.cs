@@ -1,4 +1,3 @@
-using Brarelix.NetCore.Toolkit;
 using System;
 using System.Collections.Generic;
 

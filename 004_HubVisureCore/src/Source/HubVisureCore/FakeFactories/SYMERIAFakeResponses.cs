@@ -1,11 +1,5 @@
-using Brarelix.NetCore.Toolkit;
 using HubVisureCore.Extensions;
 using HubCore.Models;
-using DettaglioMacchinaAgricolaComproprietariServiceReference = HubVisureCore.Services.VisureSYMERIAService.DettaglioMacchinaAgricolaComproprietariServiceReference;
-using DettaglioAutoveicoloComproprietariServiceReference = HubVisureCore.Services.VisureSYMERIAService.DettaglioAutoveicoloComproprietariServiceReference;
-using DettaglioCiclomotoreComproprietariServiceReference = HubVisureCore.Services.VisureSYMERIAService.DettaglioCiclomotoreComproprietariServiceReference;
-using DettaglioMotoveicoloComproprietariServiceReference = HubVisureCore.Services.VisureSYMERIAService.DettaglioMotoveicoloComproprietariServiceReference;
-using DettaglioRimorchioComproprietariServiceReference = HubVisureCore.Services.VisureSYMERIAService.DettaglioRimorchioComproprietariServiceReference;
 
 namespace HubVisureCore.FakeFactories
 {
@@ -59,6 +53,12 @@ namespace HubVisureCore.FakeFactories
 
 
 
+
+        public static DettaglioTargaProvaServiceReference.dettaglioTargaProvaResponse DettaglioTargaProvaResponseFake(string targaNumero)
+        {
+            var xml = @"<?xml version=""1.0"" encoding=""utf-16""?><dettaglioTargaProvaResponse xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema""><dettaglioTargaProvaResponse1><dettaglioTargaProvaOutput xmlns=""http://www.dtt.it/xsd/INFOWS""><targaProva>" + targaNumero + "</targaProva><tipoVeicolo>PROVA</tipoVeicolo><datiImpresa><denominazione>AUTOSALONE BIANCHI SRL</denominazione><partitaIva>" + FakeGenerator.PartitaIVARnd() + "</partitaIva><sedeSociale>TORINO</sedeSociale><indirizzoImpresa>CORSO FRANCIA, 100</indirizzoImpresa></datiImpresa></dettaglioTargaProvaOutput></dettaglioTargaProvaResponse1></dettaglioTargaProvaResponse>";
+            return xml.FromXML<DettaglioTargaProvaServiceReference.dettaglioTargaProvaResponse>();
+        }
 
         #region Utils
         private static string PersonaFisica()

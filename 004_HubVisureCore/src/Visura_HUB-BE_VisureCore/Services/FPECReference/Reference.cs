@@ -77,3 +77,19 @@ namespace IniPecService {
         }
     }
 }
+
+namespace IniPecService {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.fpec.gemo.infocamere.it")]
+    public partial class DatiRichiestaPec {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.fpec.gemo.infocamere.it")]
+    public partial class RispostaRichiestaPec {
+    }
+}
