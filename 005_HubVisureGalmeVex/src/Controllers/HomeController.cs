@@ -27,10 +27,10 @@ namespace HubVisureGalmeVex.Controllers
                         VisureProvider.SYMERIA
                     },
                 Targa = "",
-                TipoTarga = TipoTarga.Italiana,
+                TipoTarga = TipoTarga.AutoVeicolo,
                 TipiTarga = new List<TipoTarga> { 
-                    TipoTarga.Italiana,
-                    TipoTarga.Straniera,
+                    TipoTarga.AutoVeicolo,
+                    TipoTarga.MotoVeicolo,
                     TipoTarga.TargaProva,
                     TipoTarga.Ciclomotore,
                     TipoTarga.Rimorchio
@@ -40,6 +40,11 @@ namespace HubVisureGalmeVex.Controllers
                 TargheDaVisurareJson = "",
                 IsDebugMode = false
             });
+        }
+
+        public IActionResult Error()
+        {
+            return View();
         }
     }
 }

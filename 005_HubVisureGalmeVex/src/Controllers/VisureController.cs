@@ -313,7 +313,7 @@ namespace HubVisureGalmeVex.Controllers
                 if (Directory.Exists(path))
                 {
                     var timestamp = DateTime.Now.ToString("yyyyMMddHHmmss");
-                    System.IO.File.WriteAllText($"{path}\\{key.Replace("\t", "_")}_{objectType}_{timestamp}", objectRaw);
+                    System.IO.File.WriteAllText(Path.Combine(path, $"{key.Replace("\t", "_")}_{objectType}_{timestamp}"), objectRaw);
                 }
             }
             catch (Exception)

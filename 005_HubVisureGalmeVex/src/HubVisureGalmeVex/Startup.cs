@@ -38,7 +38,7 @@ namespace HubVisureGalmeVex
                 });
             });
 
-            services.AddControllers()
+            services.AddControllers(options => options.AllowEmptyInputInBodyModelBinding = true)
                 .AddNewtonsoftJson();
             services.AddMvc().AddXmlSerializerFormatters();
             services.AddControllersWithViews();
