@@ -1,0 +1,167 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Xunit;
+using static Tests.WebServiceTests;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    public class StandInFixture : IAsyncLifetime
+    {
+        public WebApplication StandIn { get; private set; }
+        public WebApplicationFactory<HubVisureGalmeVex.Program> Factory { get; private set; }
+        public HttpClient Client { get; private set; }
+
+        public async Task InitializeAsync()
+        {
+            var root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "BackEnd.slnx")))
+                root = Path.GetDirectoryName(root);
+            StandIn = ProviderStandIn.Program.Build(new[] { "--Certificate=" + Path.Combine(root, "stubs", "cert", "standin.pfx") });
+            await StandIn.StartAsync();
+            Factory = new WebApplicationFactory<HubVisureGalmeVex.Program>().WithWebHostBuilder(builder => builder.UseEnvironment("StandIn"));
+            Client = Factory.CreateClient();
+        }
+
+        public async Task DisposeAsync()
+        {
+            Factory.Dispose();
+            await StandIn.StopAsync();
+        }
+    }
+
+    public class StandInTests : IClassFixture<StandInFixture>
+    {
+        private readonly HttpClient client;
+
+        public StandInTests(StandInFixture fixture)
+        {
+            client = fixture.Client;
+        }
+
+        [Theory]
+        [InlineData("SYMERIA", "FA123BC", "AutoVeicolo", "ROSSI")]
+        [InlineData("SYMERIA", "AB12345", "MotoVeicolo", "VERDI")]
+        [InlineData("SYMERIA", "XA123BC", "Rimorchio", "TRASPORTI SALENTO")]
+        [InlineData("SYMERIA", "X4K7P9", "Ciclomotore", "NERI")]
+        [InlineData("SYMERIA", "X0AB12", "TargaProva", "AUTOSALONE ROMA NORD")]
+        [InlineData("ACI", "AB12345", "MotoVeicolo", "VERDI")]
+        [InlineData("ANCITEL", "GB456DE", "AutoVeicolo", "ARVAL SERVICE LEASE ITALIA")]
+        [InlineData("GIANO", "X4K7P9", "Ciclomotore", "NERI")]
+        public async Task VisuraByTargaAnswersWithTheStandInsDataForThePlate(string provider, string plate, string tipo, string owner)
+        {
+            var answer = await Post(client, "/Visure/VisuraByTarga", Visura(provider, plate, tipo, "PROD"));
+            Assert.True((bool)answer["success"]);
+            var dati = answer["DatiVeicoloComproprietari"];
+            var proprietario = dati["datiProprietario"];
+            Assert.Equal(owner, (string)(proprietario["personaFisica"].HasValues ? proprietario["personaFisica"]["anagrafica"]["cognome"] : proprietario["personaGiuridica"]["denominazionePersonaGiuridica"]));
+            if (tipo != "TargaProva")
+                Assert.Equal(plate, (string)dati["datiVeicolo"]["targaVeicolo"]);
+        }
+
+        [Fact]
+        public async Task VisuraByTargaOfAnUnknownPlateAnswersTheServicesError()
+        {
+            var answer = await Post(client, "/Visure/VisuraByTarga", Visura("SYMERIA", "ZZ000ZZ", "AutoVeicolo", "PROD"));
+            Assert.False((bool)answer["success"]);
+            Assert.Equal("TARGA NON PRESENTE IN ARCHIVIO", (string)answer["errors"][0]["description"]);
+        }
+
+        [Theory]
+        [InlineData("SYMERIA", "FA123BC", true)]
+        [InlineData("SYMERIA", "GB456DE", false)]
+        [InlineData("GIANO", "FA123BC", true)]
+        [InlineData("GIANO", "GB456DE", false)]
+        public async Task CoperturaByTargaTellsInsuredAndRevisedFromTheStandInsDates(string provider, string plate, bool covered)
+        {
+            var copertura = await Post(client, "/Visure/CoperturaByTarga", Visura(provider, plate, "AutoVeicolo", "PROD"));
+            Assert.True((bool)copertura["success"]);
+            Assert.Equal(plate, (string)copertura["targa"]);
+            Assert.Equal(covered, (bool)copertura["assicurato"]);
+            Assert.Equal(covered, (bool)copertura["revisionato"]);
+        }
+
+        [Fact]
+        public async Task VisuraByTargaEsteraAnswersTheHolderOfAForeignPlate()
+        {
+            var persona = await Post(client, "/Visure/VisuraByTargaEstera", new
+            {
+                Auth = new { UserName = "user", Password = "password", Realm = "PROD" },
+                Targa = new { Numero = "AB-123-CD", NumeroEx = "", StatoEsteroISO = "FR", CaseDescription = "Speeding" },
+                Provider = "SYMERIA"
+            });
+            var anagrafica = persona["DatiVeicoloComproprietari"]["datiProprietario"]["personaFisica"]["anagrafica"];
+            Assert.Equal("DUPONT", (string)anagrafica["cognome"]);
+            Assert.Equal("1985-03-12T00:00:00", (string)anagrafica["dataNascita"]);
+
+            var azienda = await Post(client, "/Visure/VisuraByTargaEstera", new
+            {
+                Auth = new { UserName = "user", Password = "password", Realm = "PROD" },
+                Targa = new { Numero = "M-XY-4711", NumeroEx = "", StatoEsteroISO = "DE", CaseDescription = "DrinkDriving" },
+                Provider = "SYMERIA"
+            });
+            var giuridica = azienda["DatiVeicoloComproprietari"]["datiProprietario"]["personaGiuridica"];
+            Assert.Equal("MUENCHEN LEASING GMBH", (string)giuridica["denominazionePersonaGiuridica"]);
+            Assert.Equal("DE", (string)giuridica["sedeEstera"]["nazione"]);
+
+            var sconosciuta = await Post(client, "/Visure/VisuraByTargaEstera", new
+            {
+                Auth = new { UserName = "user", Password = "password", Realm = "PROD" },
+                Targa = new { Numero = "AB-123-CD", NumeroEx = "", StatoEsteroISO = "DE", CaseDescription = "Speeding" },
+                Provider = "SYMERIA"
+            });
+            Assert.False((bool)sconosciuta["success"]);
+            Assert.Equal("Vehicle not found", (string)sconosciuta["errors"][0]["description"]);
+        }
+
+        [Theory]
+        [InlineData("ACI")]
+        [InlineData("ANCITEL")]
+        [InlineData("GIANO")]
+        [InlineData("SYMERIA")]
+        public async Task RemoteProviderStatusSeesTheProviderUp(string provider)
+        {
+            Assert.True((bool)(await Post(client, "/HubSystem/RemoteProviderStatus?providerKey=" + provider, null))["success"]);
+        }
+
+        [Fact]
+        public async Task RemoteProviderStatusSeesAClosedPortDown()
+        {
+            Environment.SetEnvironmentVariable("HubConfiguration__AciUriBase", $"https://127.0.0.1:{HubCoreTests.FreePort()}/aci");
+            using var factory = new WebApplicationFactory<HubVisureGalmeVex.Program>();
+            var closed = factory.CreateClient();
+            Environment.SetEnvironmentVariable("HubConfiguration__AciUriBase", null);
+
+            var status = await Post(closed, "/HubSystem/RemoteProviderStatus?providerKey=ACI", null);
+            Assert.False((bool)status["success"]);
+            Assert.Contains("refused", (string)status["status"], StringComparison.OrdinalIgnoreCase);
+        }
+
+        [Fact]
+        public async Task WithACacheFolderARealAnswerIsSavedAndReusedInDebug()
+        {
+            var cache = Path.Combine(Path.GetDirectoryName(typeof(HubVisureGalmeVex.Program).Assembly.Location), "cache");
+            Directory.CreateDirectory(cache);
+            try
+            {
+                await Post(client, "/Visure/VisuraByTarga", Visura("ACI", "FA123BC", "AutoVeicolo", "PROD"));
+                Assert.Single(Directory.GetFiles(cache, "FA123BC_user_RicercaVeicoloPerTargaResponse_*"));
+
+                var debug = await Post(client, "/Visure/VisuraByTarga", Visura("ACI", "FA123BC", "AutoVeicolo"));
+                Assert.Equal("FA123BC", (string)debug["DatiVeicoloComproprietari"]["datiVeicolo"]["targaVeicolo"]);
+                Assert.Equal("LUCA", (string)debug["DatiVeicoloComproprietari"]["datiProprietario"]["personaFisica"]["anagrafica"]["nome"]);
+            }
+            finally
+            {
+                Directory.Delete(cache, true);
+            }
+        }
+    }
+}
