@@ -91,32 +91,17 @@ namespace Tests
         [Fact]
         public async Task VisuraByTargaEsteraAnswersTheHolderOfAForeignPlate()
         {
-            var persona = await Post(client, "/Visure/VisuraByTargaEstera", new
-            {
-                Auth = new { UserName = "user", Password = "password", Realm = "PROD" },
-                Targa = new { Numero = "AB-123-CD", NumeroEx = "", StatoEsteroISO = "FR", CaseDescription = "Speeding" },
-                Provider = "SYMERIA"
-            });
+            var persona = await Post(client, "/Visure/VisuraByTargaEstera", VisuraEstera("AB-123-CD", "PROD", "FR"));
             var anagrafica = persona["DatiVeicoloComproprietari"]["datiProprietario"]["personaFisica"]["anagrafica"];
             Assert.Equal("DUPONT", (string)anagrafica["cognome"]);
             Assert.Equal("1985-03-12T00:00:00", (string)anagrafica["dataNascita"]);
 
-            var azienda = await Post(client, "/Visure/VisuraByTargaEstera", new
-            {
-                Auth = new { UserName = "user", Password = "password", Realm = "PROD" },
-                Targa = new { Numero = "M-XY-4711", NumeroEx = "", StatoEsteroISO = "DE", CaseDescription = "DrinkDriving" },
-                Provider = "SYMERIA"
-            });
+            var azienda = await Post(client, "/Visure/VisuraByTargaEstera", VisuraEstera("M-XY-4711", "PROD", "DE"));
             var giuridica = azienda["DatiVeicoloComproprietari"]["datiProprietario"]["personaGiuridica"];
             Assert.Equal("MUENCHEN LEASING GMBH", (string)giuridica["denominazionePersonaGiuridica"]);
             Assert.Equal("DE", (string)giuridica["sedeEstera"]["nazione"]);
 
-            var sconosciuta = await Post(client, "/Visure/VisuraByTargaEstera", new
-            {
-                Auth = new { UserName = "user", Password = "password", Realm = "PROD" },
-                Targa = new { Numero = "AB-123-CD", NumeroEx = "", StatoEsteroISO = "DE", CaseDescription = "Speeding" },
-                Provider = "SYMERIA"
-            });
+            var sconosciuta = await Post(client, "/Visure/VisuraByTargaEstera", VisuraEstera("AB-123-CD", "PROD", "DE"));
             Assert.False((bool)sconosciuta["success"]);
             Assert.Equal("Vehicle not found", (string)sconosciuta["errors"][0]["description"]);
         }

@@ -32,10 +32,10 @@ namespace Tests
             Provider = provider
         };
 
-        public static object VisuraEstera(string numero, string realm = "DEBUG") => new
+        public static object VisuraEstera(string numero, string realm = "DEBUG", string country = "FR") => new
         {
             Auth = new { UserName = "user", Password = "password", Realm = realm },
-            Targa = new { Numero = numero, NumeroEx = "", StatoEsteroISO = "FR", CaseDescription = "Speeding" },
+            Targa = new { Numero = numero, NumeroEx = "", StatoEsteroISO = country, CaseDescription = "Speeding" },
             Provider = "SYMERIA"
         };
 
