@@ -111,9 +111,7 @@ namespace ProviderStandIn
                 ? data.Find(Value(request, "codiceTargaProva"), "TargaProva")
                 : SymeriaDetails.TryGetValue(operation, out var detail) ? data.Find(Value(request, "numeroTarga"), detail.Type) : null;
             if (vehicle == null)
-                return new XElement(Infows + name, new XElement(Infows + "errore",
-                    new XElement(Infows + "codiceErrore", "VE001"),
-                    new XElement(Infows + "descrizioneErrore", "TARGA NON PRESENTE IN ARCHIVIO")));
+                return Errore(Infows + name);
             if (operation == "dettaglioTargaProva")
                 return new XElement(Infows + name, new XElement(Infows + "dettaglioTargaProvaOutput",
                     new XElement(Infows + "targaProva", vehicle.Plate),
@@ -162,6 +160,10 @@ namespace ProviderStandIn
                 new XElement(Infows + "listaMessaggi", new XElement(Infows + "messaggio", new XElement(Infows + "testoMessaggio", Messaggio(vehicle)))))));
         }
 
+        static XElement Errore(XName response) => new XElement(response, new XElement(Infows + "errore",
+            new XElement(Infows + "codiceErrore", "VE001"),
+            new XElement(Infows + "descrizioneErrore", "TARGA NON PRESENTE IN ARCHIVIO")));
+
         static object Persona(Owner owner) => owner.Company != null
             ? new XElement(Infows + "personaGiuridica",
                 new XElement(Infows + "denominazionePersonaGiuridica", owner.Company),
@@ -207,9 +209,7 @@ namespace ProviderStandIn
             var vehicle = data.Find(Value(request, "codiceTarga"), null);
             var name = Infows + "verificaAssicurazioneScadenzaRevisioneResponse";
             if (vehicle == null)
-                return new XElement(name, new XElement(Infows + "errore",
-                    new XElement(Infows + "codiceErrore", "VE001"),
-                    new XElement(Infows + "descrizioneErrore", "TARGA NON PRESENTE IN ARCHIVIO")));
+                return Errore(name);
             return new XElement(name, new XElement(Infows + "verificaCoperturaAssicurativaScadenzaRevisioneOutput",
                 new XElement(Infows + "situazioneAl", "Situazione al " + DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture)),
                 new XElement(Infows + "targa", vehicle.Plate),
