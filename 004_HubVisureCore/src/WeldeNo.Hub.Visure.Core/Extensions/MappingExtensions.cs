@@ -127,7 +127,7 @@ namespace HubVisureCore.Extensions
                     }
 
 
-                    if (sender.datiVeicoloComproprietari.listaMessaggi.messaggio?.Any() == true)
+                    if (sender.datiVeicoloComproprietari.listaMessaggi?.messaggio?.Any() == true)
                     {
                         response.DatiVeicoloComproprietari.ListaMessaggi = new VisuraByTargaResponse.Listamessaggi();
                         response.DatiVeicoloComproprietari.ListaMessaggi.Messaggio = sender.datiVeicoloComproprietari.listaMessaggi.messaggio.Select(x => new VisuraByTargaResponse.Messaggio() { 
