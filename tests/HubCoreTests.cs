@@ -3,6 +3,8 @@ using System.Net.Sockets;
 using System.Threading.Tasks;
 using HubCore.Classes;
 using HubCore.Extensions;
+using HubCore.Models;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Tests
@@ -18,6 +20,12 @@ namespace Tests
         public void RangeIncludesItsEndsAndWhatIsBetween(int value, bool included)
         {
             Assert.Equal(included, new Range<int>(1, 10).Includes(value));
+        }
+
+        [Fact]
+        public void SignTypesSerializeByName()
+        {
+            Assert.Equal("\"PADESBES\"", JsonConvert.SerializeObject(SignTypes.PADESBES));
         }
 
         [Fact]

@@ -35,7 +35,7 @@ namespace Tests
         public static object VisuraEstera(string numero, string realm = "DEBUG", string country = "FR") => new
         {
             Auth = new { UserName = "user", Password = "password", Realm = realm },
-            Targa = new { Numero = numero, NumeroEx = "", StatoEsteroISO = country, CaseDescription = "Speeding" },
+            Targa = new { Numero = numero, StatoEsteroISO = country, CaseDescription = "Speeding" },
             Provider = "SYMERIA"
         };
 

@@ -28,7 +28,7 @@ namespace HubCore.Models
 
 
     [DataContract]
-    [JsonConverter(typeof(StringEnumConverter))]
+    [Newtonsoft.Json.JsonConverter(typeof(StringEnumConverter))]
     public enum SignTypes
     {
         [DataMember(Name = "BASIC")]

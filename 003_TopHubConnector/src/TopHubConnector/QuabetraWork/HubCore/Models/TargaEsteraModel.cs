@@ -11,7 +11,6 @@ namespace HubCore.Models
         [MaxLength(100)]
         public string Numero { get; set; }
         [DataMember(IsRequired = false)]
-        [Required(AllowEmptyStrings = true)]
         [MaxLength(100)]
         public string NumeroEx { get; set; }
         [DataMember(IsRequired = true)]
