@@ -142,6 +142,10 @@ namespace Tests
             Assert.Equal("2022-05-31T00:00:00", (string)copertura["dataScadenzaRevisione"]);
             Assert.False((bool)copertura["assicurato"]);
             Assert.False((bool)copertura["revisionato"]);
+
+            var senzaTarga = await Post(client, "/Visure/CoperturaByTarga", new { Auth = new { UserName = "user", Password = "password", Realm = "DEBUG" }, Provider = "SYMERIA" });
+            Assert.False((bool)senzaTarga["success"]);
+            Assert.NotEmpty(senzaTarga["errors"]);
         }
 
         [Fact]

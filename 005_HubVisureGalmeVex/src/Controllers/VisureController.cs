@@ -185,6 +185,10 @@ namespace HubVisureGalmeVex.Controllers
             catch (Exception ex)
             {
                 _logger.LogError(ex, "GetCoperturaByTarga");
+                copertura ??= new CoperturaByTargaResponse();
+                copertura.Success = false;
+                copertura.Errors ??= new List<ErrorResponseModel>();
+                copertura.Errors.Add(new ErrorResponseModel { Code = ex.HResult.ToString(), Description = ex.Message });
             }
 
             _logger.LogDebug("Start - GetCoperturaByTarga");
@@ -263,6 +267,10 @@ namespace HubVisureGalmeVex.Controllers
             catch (Exception ex)
             {
                 _logger.LogError(ex, "GetVisuraByTargaEstera");
+                dettaglio ??= new VisuraByTargaResponse();
+                dettaglio.Success = false;
+                dettaglio.Errors ??= new List<ErrorResponseModel>();
+                dettaglio.Errors.Add(new ErrorResponseModel { Code = ex.HResult.ToString(), Description = ex.Message });
             }
             _logger.LogDebug("End - GetVisuraByTargaEstera");
             return dettaglio;
