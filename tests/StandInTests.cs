@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -57,14 +58,19 @@ namespace Tests
         [InlineData("GIANO", "X4K7P9", "Ciclomotore", "NERI")]
         public async Task VisuraByTargaAnswersWithTheStandInsDataForThePlate(string provider, string plate, string tipo, string owner)
         {
+            var connections = Connections();
             var answer = await Post(client, "/Visure/VisuraByTarga", Visura(provider, plate, tipo, "PROD"));
             Assert.True((bool)answer["success"]);
+            Assert.True(Connections() <= connections, "the provider client leaves its connection open");
             var dati = answer["DatiVeicoloComproprietari"];
             var proprietario = dati["datiProprietario"];
             Assert.Equal(owner, (string)(proprietario["personaFisica"].HasValues ? proprietario["personaFisica"]["anagrafica"]["cognome"] : proprietario["personaGiuridica"]["denominazionePersonaGiuridica"]));
             if (tipo != "TargaProva")
                 Assert.Equal(plate, (string)dati["datiVeicolo"]["targaVeicolo"]);
         }
+
+        static int Connections() => IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+            .Count(connection => connection.RemoteEndPoint.Port == 5443 && connection.State == TcpState.Established);
 
         [Fact]
         public async Task VisuraByTargaOfAnUnknownPlateAnswersTheServicesError()
@@ -116,17 +122,37 @@ namespace Tests
             Assert.True((bool)(await Post(client, "/HubSystem/RemoteProviderStatus?providerKey=" + provider, null))["success"]);
         }
 
+        static (WebApplicationFactory<HubVisureGalmeVex.Program>, HttpClient) ClosedPort(string setting)
+        {
+            Environment.SetEnvironmentVariable(setting, $"https://127.0.0.1:{HubCoreTests.FreePort()}/");
+            var factory = new WebApplicationFactory<HubVisureGalmeVex.Program>();
+            var closed = factory.CreateClient();
+            Environment.SetEnvironmentVariable(setting, null);
+            return (factory, closed);
+        }
+
         [Fact]
         public async Task RemoteProviderStatusSeesAClosedPortDown()
         {
-            Environment.SetEnvironmentVariable("HubConfiguration__AciUriBase", $"https://127.0.0.1:{HubCoreTests.FreePort()}/aci");
-            using var factory = new WebApplicationFactory<HubVisureGalmeVex.Program>();
-            var closed = factory.CreateClient();
-            Environment.SetEnvironmentVariable("HubConfiguration__AciUriBase", null);
+            var (factory, closed) = ClosedPort("HubConfiguration__AciUriBase");
+            using var _ = factory;
 
             var status = await Post(closed, "/HubSystem/RemoteProviderStatus?providerKey=ACI", null);
             Assert.False((bool)status["success"]);
             Assert.Contains("refused", (string)status["status"], StringComparison.OrdinalIgnoreCase);
+        }
+
+        [Theory]
+        [InlineData("ACI", "HubConfiguration__AciUriBase")]
+        [InlineData("ANCITEL", "HubConfiguration__AncitelUriBase")]
+        public async Task VisuraByTargaThroughAClosedPortAnswersTheError(string provider, string setting)
+        {
+            var (factory, closed) = ClosedPort(setting);
+            using var _ = factory;
+
+            var answer = await Post(closed, "/Visure/VisuraByTarga", Visura(provider, "FA123BC", "AutoVeicolo", "PROD"));
+            Assert.False((bool)answer["success"]);
+            Assert.Contains(answer["errors"], error => ((string)error["description"]).Contains("refused", StringComparison.OrdinalIgnoreCase));
         }
 
         [Fact]

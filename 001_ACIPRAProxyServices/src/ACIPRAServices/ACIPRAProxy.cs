@@ -16,7 +16,7 @@ namespace ACIPRAProxyServices
         public static async Task<visuratargatelaioresponse> VisuraTargaTelaio(visuratargatelaiorequest request)
         {
 
-            wsAcipraClient client;
+            wsAcipraClient client = null;
             visuratargatelaioresponse response = null;
 
             try
@@ -30,11 +30,14 @@ namespace ACIPRAProxyServices
 
                 // Call the WcfService method asynchronously and save the Callback response
                 response = await client.visuratargatelaioAsync(request);
+                client.Close();
             }
             catch (Exception e)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(e.Message);
+                client?.Abort();
+                throw;
             }
 
             return response;

@@ -15,7 +15,7 @@ namespace ACIProxyServices
         public static async Task<RicercaVeicoloPerTargaResponse> VisuraVeicolo(DatiRichiesta datiRichiesta)
         {
 
-            VisureVeicoloClient client;
+            VisureVeicoloClient client = null;
             RicercaVeicoloPerTargaResponse response = null;
 
             try
@@ -29,11 +29,14 @@ namespace ACIProxyServices
 
                 // Call the WcfService method asynchronously and save the Callback response
                 response = await client.RicercaVeicoloPerTargaAsync(datiRichiesta);
+                client.Close();
             }
             catch (Exception e)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(e.Message);
+                client?.Abort();
+                throw;
             }
 
             return response;

@@ -93,11 +93,13 @@ namespace RendaNex
             {
                 response = client.datiRevisioneVeicoloAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -128,11 +130,13 @@ namespace RendaNex
             {
                 response = client.dettaglioAutoveicoloBaseAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -163,11 +167,13 @@ namespace RendaNex
             {
                 response = await client.dettaglioAutoveicoloComproprietariAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
 
                 throw new Exception("Error SYMERIA: call ws method dettaglioAutoveicoloComproprietariAsync", ex);
 
@@ -201,11 +207,13 @@ namespace RendaNex
             {
                 response = client.dettaglioAutoveicoloComproprietariTrasferimentiResAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -236,11 +244,13 @@ namespace RendaNex
             {
                 response = client.dettaglioCartaCircolazioneAutoveicoloAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -271,11 +281,13 @@ namespace RendaNex
             {
                 response = client.estrattoCronologicoProprietariAutoveicoloAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -306,11 +318,13 @@ namespace RendaNex
             {
                 result = await client.dettaglioMotoveicoloComproprietariAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -341,11 +355,13 @@ namespace RendaNex
             {
                 result = await client.dettaglioRimorchioComproprietariAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -376,11 +392,13 @@ namespace RendaNex
             {
                 result = await client.dettaglioCiclomotoreComproprietariAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -411,11 +429,13 @@ namespace RendaNex
             {
                 response = client.storicoEventiCiclomotoreAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -446,11 +466,13 @@ namespace RendaNex
             {
                 result = await client.verificaAssicurazioneScadenzaRevisioneAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -481,11 +503,13 @@ namespace RendaNex
             {
                 response = client.verificaAssicurazioneAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -516,11 +540,13 @@ namespace RendaNex
             {
                 response = client.dettaglioCartaCircolazioneProprietarioAutoveicoloAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -551,11 +577,13 @@ namespace RendaNex
             {
                 response = client.storicoEventiAutoveicoloAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -586,11 +614,13 @@ namespace RendaNex
             {
                 response = client.datiNazionalizzazioneMotoveicoloAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -621,11 +651,13 @@ namespace RendaNex
             {
                 response = client.verificaAssicurazioneDatiAnagraficiAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -656,11 +688,13 @@ namespace RendaNex
             {
                 response = client.verificaDatiZtlAutoveicoloAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -691,11 +725,13 @@ namespace RendaNex
             {
                 response = client.storicoCartaCircolazioneAutoveicoloProprietarioAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -726,11 +762,13 @@ namespace RendaNex
             {
                 result = await client.dettaglioTargaProvaAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -762,11 +800,13 @@ namespace RendaNex
             {
                 result = await client.dettaglioMacchinaAgricolaComproprietariAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -797,11 +837,13 @@ namespace RendaNex
             {
                 result = await client.dettaglioMacchinaOperatriceAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -832,11 +874,13 @@ namespace RendaNex
             {
                 result = await client.GetCBEOwnerHolderByRegNumAndDateForInfoAsync(request);
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -867,11 +911,13 @@ namespace RendaNex
             {
                 response = client.GetDLInfoReqByRegNumForInfoAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -902,11 +948,13 @@ namespace RendaNex
             {
                 response = client.GetVHInfoByChassisForInfoAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -937,11 +985,13 @@ namespace RendaNex
             {
                 response = client.GetVHInfoByDocIdForInfoAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
@@ -972,11 +1022,13 @@ namespace RendaNex
             {
                 response = client.GetVHInfoByRegNumForInfoAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
                 Console.WriteLine("response OK");
+                client.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
+                client.Abort();
             }
 
             Console.WriteLine("end");
