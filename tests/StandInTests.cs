@@ -122,20 +122,20 @@ namespace Tests
             Assert.True((bool)(await Post(client, "/HubSystem/RemoteProviderStatus?providerKey=" + provider, null))["success"]);
         }
 
-        static (WebApplicationFactory<HubVisureGalmeVex.Program>, HttpClient) ClosedPort(string setting)
+        static WebApplicationFactory<HubVisureGalmeVex.Program> ClosedPort(string setting)
         {
             Environment.SetEnvironmentVariable(setting, $"https://127.0.0.1:{HubCoreTests.FreePort()}/");
             var factory = new WebApplicationFactory<HubVisureGalmeVex.Program>();
-            var closed = factory.CreateClient();
+            _ = factory.Server; // the host reads the setting when it is built
             Environment.SetEnvironmentVariable(setting, null);
-            return (factory, closed);
+            return factory;
         }
 
         [Fact]
         public async Task RemoteProviderStatusSeesAClosedPortDown()
         {
-            var (factory, closed) = ClosedPort("HubConfiguration__AciUriBase");
-            using var _ = factory;
+            using var factory = ClosedPort("HubConfiguration__AciUriBase");
+            var closed = factory.CreateClient();
 
             var status = await Post(closed, "/HubSystem/RemoteProviderStatus?providerKey=ACI", null);
             Assert.False((bool)status["success"]);
@@ -147,8 +147,8 @@ namespace Tests
         [InlineData("ANCITEL", "HubConfiguration__AncitelUriBase")]
         public async Task VisuraByTargaThroughAClosedPortAnswersTheError(string provider, string setting)
         {
-            var (factory, closed) = ClosedPort(setting);
-            using var _ = factory;
+            using var factory = ClosedPort(setting);
+            var closed = factory.CreateClient();
 
             var answer = await Post(closed, "/Visure/VisuraByTarga", Visura(provider, "FA123BC", "AutoVeicolo", "PROD"));
             Assert.False((bool)answer["success"]);
