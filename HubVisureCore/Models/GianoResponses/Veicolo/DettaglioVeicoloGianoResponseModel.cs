@@ -1,4 +1,4 @@
-using HubVisureCore.Convertes;
+using HubVisureCore.Converters;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace HubVisureCore.Convertes
+namespace HubVisureCore.Converters
 {
     public class SingleOrArrayConverter<T> : JsonConverter
     {
