@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System;
 
-namespace GalmeVexCore.Models
+namespace HubVisureCore.Models
 {
     class LoginGianoRequest
     {

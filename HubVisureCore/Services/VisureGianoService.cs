@@ -7,7 +7,6 @@ using HubVisureCore.Extensions;
 using HubVisureCore.Models;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
-using GalmeVexCore.Models;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
