@@ -40,8 +40,6 @@ namespace HubVisureCore.Services
 
         private async Task<string> GetTokenGiano(LoginGianoRequest auth)
         {
-            var value = auth;
-
             //Token Giano
             LoginResponse token;
             try
@@ -52,7 +50,7 @@ namespace HubVisureCore.Services
                     DefaultRequestVersion = new Version(2, 0),
                 };
                 using var request = new HttpRequestMessage(HttpMethod.Post, "auth/token/v2");
-                var tokenRequestJson = JsonConvert.SerializeObject(value);
+                var tokenRequestJson = JsonConvert.SerializeObject(auth);
                 using var stringContent = new StringContent(tokenRequestJson, Encoding.UTF8, "application/json");
                 request.Content = stringContent;
                 using var response = await client

@@ -53,9 +53,8 @@ namespace HubVisureGalmeVex.Classes
                 var visureService = VisureServiceFactory.VisureProviderIstance(controllerInfo.Name, settings);
                 var visureAttributes = visureService.GetAttribute();
                 controllerInfo.EnumKey = visureAttributes.Key;
-                var methods = controller;
 
-                foreach (var m in methods)
+                foreach (var m in controller)
                 {
                     var methodAttribute = visureService.GetAttribute(m.Action);
                     controllerInfo.Methods.Add(new HubMethodInfoModel
