@@ -1,5 +1,5 @@
 using System;
-using AliasNs = DettaglioAutoveicoloComproprietariServiceReference;
+using AutoNs = DettaglioAutoveicoloComproprietariServiceReference;
 using MotoNs = DettaglioMotoveicoloComproprietariServiceReference;
 using CicloNs = DettaglioCiclomotoreComproprietariServiceReference;
 using RimoNs = DettaglioRimorchioComproprietariServiceReference;
@@ -10,11 +10,11 @@ namespace HubVisureCore.Extensions
     public static class SYMERIAMappingExtensions
     {
         #region Automobile
-        public static Personafisica FromSYMERIA(this AliasNs.PersonaFisicaType item)
+        public static Personafisica FromSYMERIA(this AutoNs.PersonaFisicaType item)
         {
             if (item == null || item.anagrafica == null) return null;
 
-            var loc = item.anagrafica.luogoNascita?.Item as AliasNs.LuogoItalianoOutputType;
+            var loc = item.anagrafica.luogoNascita?.Item as AutoNs.LuogoItalianoOutputType;
 
             var p = new Personafisica()
             {
@@ -37,7 +37,7 @@ namespace HubVisureCore.Extensions
                     var el = item.residenza.ItemsElementName[i];
                     var value = ((object[])item.residenza.Items)[i];
 
-                    if (el == AliasNs.ItemsChoiceType.comuneResidenza)
+                    if (el == AutoNs.ItemsChoiceType.comuneResidenza)
                     {
                         if (!string.IsNullOrWhiteSpace(value?.ToString()))
                         {
@@ -45,7 +45,7 @@ namespace HubVisureCore.Extensions
                             continue;
                         }
                     }
-                    if (el == AliasNs.ItemsChoiceType.provResidenza)
+                    if (el == AutoNs.ItemsChoiceType.provResidenza)
                     {
                         if (!string.IsNullOrWhiteSpace(value?.ToString()))
                         {
@@ -53,7 +53,7 @@ namespace HubVisureCore.Extensions
                             continue;
                         }
                     }
-                    if (el == AliasNs.ItemsChoiceType.residenzaEstera)
+                    if (el == AutoNs.ItemsChoiceType.residenzaEstera)
                     {
                         if (!string.IsNullOrWhiteSpace(value?.ToString()))
                         {
@@ -83,11 +83,11 @@ namespace HubVisureCore.Extensions
             return p;
         }
 
-        public static Personagiuridica FromSYMERIA(this AliasNs.PersonaGiuridicaType item)
+        public static Personagiuridica FromSYMERIA(this AutoNs.PersonaGiuridicaType item)
         {
             if (item == null) return null;
 
-            var sede = item.Item as AliasNs.LuogoItalianoOutputType;
+            var sede = item.Item as AutoNs.LuogoItalianoOutputType;
 
             var p = new Personagiuridica()
             {
