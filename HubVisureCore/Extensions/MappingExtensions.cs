@@ -1362,30 +1362,30 @@ namespace HubVisureCore.Extensions
 
             return response;
         }
-        static internal CoperturaByTargaResponse ToCoperturaByTargaResponse(this CoperturaGianoResponseModel tmp)
+        static internal CoperturaByTargaResponse ToCoperturaByTargaResponse(this CoperturaGianoResponseModel sender)
         {
-            if (tmp == null) return new CoperturaByTargaResponse { Success = false };
+            if (sender == null) return new CoperturaByTargaResponse { Success = false };
             return new CoperturaByTargaResponse
             {
-                Assicurato = tmp.assicurato,
-                DataDecorrenzaAssicurazione = tmp.dataDecorrenzaAssicurazione,
-                DataScadenzaAssicurazione = tmp.dataScadenzaAssicurazione,
-                DataScadenzaRevisione = tmp.dataScadenzaRevisione,
-                Revisionato = tmp.revisionato,
-                SituazioneAl = tmp.situazioneAl,
-                Targa = tmp.targa,
-                TipoVeicolo = tmp.tipoVeicolo,
+                Assicurato = sender.assicurato,
+                DataDecorrenzaAssicurazione = sender.dataDecorrenzaAssicurazione,
+                DataScadenzaAssicurazione = sender.dataScadenzaAssicurazione,
+                DataScadenzaRevisione = sender.dataScadenzaRevisione,
+                Revisionato = sender.revisionato,
+                SituazioneAl = sender.situazioneAl,
+                Targa = sender.targa,
+                TipoVeicolo = sender.tipoVeicolo,
                 Success = true
             };
         }
-        static internal CoperturaByTargaResponse ToCoperturaByTargaResponse(this VerificaCoperturaAssicurativaScadenzaRevisioneServiceReference.verificaAssicurazioneScadenzaRevisioneResponse tmp)
+        static internal CoperturaByTargaResponse ToCoperturaByTargaResponse(this VerificaCoperturaAssicurativaScadenzaRevisioneServiceReference.verificaAssicurazioneScadenzaRevisioneResponse sender)
         {
             var response = new CoperturaByTargaResponse();
             try
             {
-                if (tmp?.verificaAssicurazioneScadenzaRevisioneResponse1?.Items?.Any() == false)
+                if (sender?.verificaAssicurazioneScadenzaRevisioneResponse1?.Items?.Any() == false)
                     return new CoperturaByTargaResponse { Success = false };
-                var item = tmp.verificaAssicurazioneScadenzaRevisioneResponse1.Items.FirstOrDefault() as VerificaCoperturaAssicurativaScadenzaRevisioneServiceReference.VerificaCoperturaAssicurativaScadenzaRevisioneOutputType;
+                var item = sender.verificaAssicurazioneScadenzaRevisioneResponse1.Items.FirstOrDefault() as VerificaCoperturaAssicurativaScadenzaRevisioneServiceReference.VerificaCoperturaAssicurativaScadenzaRevisioneOutputType;
                 if (item == null)
                     return new CoperturaByTargaResponse { Success = false };
                 response = new CoperturaByTargaResponse
