@@ -47,9 +47,7 @@ namespace HubVisureCore.FakeFactories
 
             var rndNumber = random.Next(0, days);
 
-            var caluclDate = minV.AddDays(rndNumber);
-
-            return caluclDate;
+            return minV.AddDays(rndNumber);
         }
 
         public static string RandomFrom(List<CharTypes> charsTypes)
