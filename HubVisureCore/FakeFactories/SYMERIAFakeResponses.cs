@@ -63,25 +63,21 @@ namespace HubVisureCore.FakeFactories
         #region Utils
         private static string PersonaFisica()
         {
-            var PersonaFisica = @"<personaFisica><anagrafica><nome>" + FakeGenerator.NomeRnd() + "</nome><cognome>" + FakeGenerator.CognomeRnd() + "</cognome><dataNascita>1972-03-20</dataNascita><codiceFiscale>" + FakeGenerator.CodiceFiscaleRnd() + "</codiceFiscale><luogoNascita>" + ( (RandomGeneratorFactory.RandomTrueFalse()) ? LuogoItaliano() : LuogoEstero() ) + "</luogoNascita></anagrafica><residenza><provinciaResidenza>LECCE</provinciaResidenza><comuneResidenza>COPERTINO</comuneResidenza><indirizzoResidenza> VIA DEI GIGLI,12/B</indirizzoResidenza><condizioneResidenza xsi:nil=\"true\" /></residenza></personaFisica>";
-            return PersonaFisica;
+            return @"<personaFisica><anagrafica><nome>" + FakeGenerator.NomeRnd() + "</nome><cognome>" + FakeGenerator.CognomeRnd() + "</cognome><dataNascita>1972-03-20</dataNascita><codiceFiscale>" + FakeGenerator.CodiceFiscaleRnd() + "</codiceFiscale><luogoNascita>" + ( (RandomGeneratorFactory.RandomTrueFalse()) ? LuogoItaliano() : LuogoEstero() ) + "</luogoNascita></anagrafica><residenza><provinciaResidenza>LECCE</provinciaResidenza><comuneResidenza>COPERTINO</comuneResidenza><indirizzoResidenza> VIA DEI GIGLI,12/B</indirizzoResidenza><condizioneResidenza xsi:nil=\"true\" /></residenza></personaFisica>";
         }
 
         private static string PersonaGiuridica()
         {
-            var PersonaFisica = @"<personaGiuridica><denominazionePersonaGiuridica>" + "ARVAL SERVICE LEASE ITALIA" + "</denominazionePersonaGiuridica><codiceFiscalePartitaIVA>" + FakeGenerator.PartitaIVARnd() + "</codiceFiscalePartitaIVA><tipoSocieta>SPA   </tipoSocieta><sedeItaliana><siglaProvincia>FIRENZE</siglaProvincia><descrizioneComune>SCANDICCI</descrizioneComune></sedeItaliana><indirizzo>VIA SETTE REGOLE, 21</indirizzo></personaGiuridica>";
-            return PersonaFisica;
+            return @"<personaGiuridica><denominazionePersonaGiuridica>" + "ARVAL SERVICE LEASE ITALIA" + "</denominazionePersonaGiuridica><codiceFiscalePartitaIVA>" + FakeGenerator.PartitaIVARnd() + "</codiceFiscalePartitaIVA><tipoSocieta>SPA   </tipoSocieta><sedeItaliana><siglaProvincia>FIRENZE</siglaProvincia><descrizioneComune>SCANDICCI</descrizioneComune></sedeItaliana><indirizzo>VIA SETTE REGOLE, 21</indirizzo></personaGiuridica>";
         }
 
         private static string LuogoItaliano()
         {
-            var LuogoItaliano = @"<luogoItaliano><siglaProvincia>RM</siglaProvincia><descrizioneComune>ROMA</descrizioneComune></luogoItaliano>";
-            return LuogoItaliano;
+            return @"<luogoItaliano><siglaProvincia>RM</siglaProvincia><descrizioneComune>ROMA</descrizioneComune></luogoItaliano>";
         }
         private static string LuogoEstero()
         {
-            var LuogoItaliano = @"<luogoEstero><localitaEstera>BADEN BADEN           </localitaEstera><codiceInternazionaleEstero>GERMANIA</codiceInternazionaleEstero></luogoEstero>";
-            return LuogoItaliano;
+            return @"<luogoEstero><localitaEstera>BADEN BADEN           </localitaEstera><codiceInternazionaleEstero>GERMANIA</codiceInternazionaleEstero></luogoEstero>";
         }
         #endregion
 
@@ -102,8 +98,7 @@ namespace HubVisureCore.FakeFactories
         }
         private static string ComproprietariLocatari()
         {
-            var item = @"<comproprietariLocatari><rapporto>PROPRIETARIO</rapporto><comproprietariLocatari>" + ((RandomGeneratorFactory.RandomTrueFalse()) ? PersonaFisica() : PersonaGiuridica()) + "</comproprietariLocatari></comproprietariLocatari>";
-            return item;
+            return @"<comproprietariLocatari><rapporto>PROPRIETARIO</rapporto><comproprietariLocatari>" + ((RandomGeneratorFactory.RandomTrueFalse()) ? PersonaFisica() : PersonaGiuridica()) + "</comproprietariLocatari></comproprietariLocatari>";
         }
         #endregion
 
@@ -123,8 +118,7 @@ namespace HubVisureCore.FakeFactories
         }
         private static string CronologiaIntestazioneProvvisoria()
         {
-            var item = @"<cronologiaIntestazioneProvvisoria><dataInizioProprietaVeicolo>2018-05-21</dataInizioProprietaVeicolo><dataInzioIntestazioneProvvisoria>2018-06-27</dataInzioIntestazioneProvvisoria><dataFineIntestazioneProvvisoria>2018-07-12</dataFineIntestazioneProvvisoria><descrizioneNote /><descrizioneEvento>EMISSIONE RICEVUTA PER LOCAZIONI PER PERIODI SUPERIORI AI 30 GIORNI</descrizioneEvento>" + ((RandomGeneratorFactory.RandomTrueFalse()) ? PersonaFisica() : PersonaGiuridica()) + "</cronologiaIntestazioneProvvisoria>";
-            return item;
+            return @"<cronologiaIntestazioneProvvisoria><dataInizioProprietaVeicolo>2018-05-21</dataInizioProprietaVeicolo><dataInzioIntestazioneProvvisoria>2018-06-27</dataInzioIntestazioneProvvisoria><dataFineIntestazioneProvvisoria>2018-07-12</dataFineIntestazioneProvvisoria><descrizioneNote /><descrizioneEvento>EMISSIONE RICEVUTA PER LOCAZIONI PER PERIODI SUPERIORI AI 30 GIORNI</descrizioneEvento>" + ((RandomGeneratorFactory.RandomTrueFalse()) ? PersonaFisica() : PersonaGiuridica()) + "</cronologiaIntestazioneProvvisoria>";
         }
         #endregion
 
