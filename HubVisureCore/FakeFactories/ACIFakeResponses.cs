@@ -5,7 +5,7 @@ namespace HubVisureCore.FakeFactories
 {
     public class ACIFakeResponses
     {
-        public static RicercaVeicoloPerTargaResponse RicercaVeicoloPerTargaResponseResponseFake(string numero)
+        public static RicercaVeicoloPerTargaResponse RicercaVeicoloPerTargaResponseFake(string numero)
         {
             var data = @"<?xml version=""1.0"" encoding=""utf-16""?>
 <RicercaVeicoloPerTargaResponse xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"">

@@ -123,7 +123,7 @@ namespace HubVisureCore.Services
                     }
 
                     //ALWAYS FAKE IN DEBUG MODE WITHOUT AN PREVIOUSLY CALL
-                    response ??= ACIFakeResponses.RicercaVeicoloPerTargaResponseResponseFake(targa.Numero);
+                    response ??= ACIFakeResponses.RicercaVeicoloPerTargaResponseFake(targa.Numero);
                 }
                 else
                 {
