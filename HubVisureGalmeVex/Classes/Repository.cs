@@ -32,7 +32,7 @@ namespace HubVisureGalmeVex.Classes
                 .OrderBy(x => x.Controller).ThenBy(x => x.Action)
                 .ToList();
 
-            var groupByController = reflections.GroupBy(a => a.Controller).Select(a => a).ToList();
+            var groupByController = reflections.GroupBy(a => a.Controller).ToList();
 
             List<HubProviderInfoModel> listInfo = new List<HubProviderInfoModel>();
 
