@@ -173,6 +173,14 @@ namespace Tests
         }
 
         [Fact]
+        public async Task RemoteProviderStatusOfAnUnknownKeyNamesTheKey()
+        {
+            var status = await Post(client, "/HubSystem/RemoteProviderStatus?providerKey=NOPE", null);
+            Assert.False((bool)status["success"]);
+            Assert.Contains("NOPE", (string)status["errors"][0]["description"]);
+        }
+
+        [Fact]
         public async Task AnEmptyRequestBodyAnswersSuccessFalseWithAnError()
         {
             var answer = await Post(client, "/Visure/CoperturaByTarga", null);

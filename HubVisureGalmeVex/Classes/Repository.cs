@@ -84,7 +84,7 @@ namespace HubVisureGalmeVex.Classes
             try
             {
                 VisureProvider provider;
-                Enum.TryParse(providerKey, out provider);
+                provider = Enum.Parse<VisureProvider>(providerKey);
 
                 var visureService = VisureServiceFactory.VisureProviderIstance(provider, settings);
                 var (status, errors) = await visureService.IsAlive();
