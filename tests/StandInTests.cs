@@ -119,7 +119,9 @@ namespace Tests
         [InlineData("SYMERIA")]
         public async Task RemoteProviderStatusSeesTheProviderUp(string provider)
         {
+            var connections = Connections();
             Assert.True((bool)(await Post(client, "/HubSystem/RemoteProviderStatus?providerKey=" + provider, null))["success"]);
+            Assert.True(Connections() <= connections, "the status check leaves its connection open");
         }
 
         static WebApplicationFactory<HubVisureGalmeVex.Program> ClosedPort(string setting)

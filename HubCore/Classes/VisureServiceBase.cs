@@ -20,7 +20,7 @@ namespace HubCore.Classes
         {
             var isAlive = false;
             List<Exception> exceptions = null;
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             Uri uri = new Uri(pathWs);
             try
             {
