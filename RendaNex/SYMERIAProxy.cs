@@ -100,6 +100,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method datiRevisioneVeicoloAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -137,6 +140,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioAutoveicoloBaseAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -214,6 +220,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioAutoveicoloComproprietariTrasferimentiResAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -251,6 +260,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioCartaCircolazioneAutoveicoloAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -288,6 +300,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method estrattoCronologicoProprietariAutoveicoloAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -325,6 +340,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioMotoveicoloComproprietariAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -362,6 +380,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioRimorchioComproprietariAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -399,6 +420,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioCiclomotoreComproprietariAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -436,6 +460,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method storicoEventiCiclomotoreAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -473,6 +500,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method verificaAssicurazioneScadenzaRevisioneAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -510,6 +540,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method verificaAssicurazioneAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -547,6 +580,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioCartaCircolazioneProprietarioAutoveicoloAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -584,6 +620,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method storicoEventiAutoveicoloAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -621,6 +660,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method datiNazionalizzazioneMotoveicoloAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -658,6 +700,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method verificaAssicurazioneDatiAnagraficiAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -695,6 +740,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method verificaDatiZtlAutoveicoloAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -732,6 +780,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method storicoCartaCircolazioneAutoveicoloProprietarioAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -769,6 +820,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioTargaProvaAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -807,6 +861,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioMacchinaAgricolaComproprietariAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -844,6 +901,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method dettaglioMacchinaOperatriceAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -881,6 +941,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method GetCBEOwnerHolderByRegNumAndDateForInfoAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -918,6 +981,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method GetDLInfoReqByRegNumForInfoAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -955,6 +1021,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method GetVHInfoByChassisForInfoAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -992,6 +1061,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method GetVHInfoByDocIdForInfoAsync", ex);
+
             }
 
             Console.WriteLine("end");
@@ -1029,6 +1101,9 @@ namespace RendaNex
                 Console.WriteLine("response FAIL");
                 Console.WriteLine(ex.Message);
                 client.Abort();
+
+                throw new Exception("Error SYMERIA: call ws method GetVHInfoByRegNumForInfoAsync", ex);
+
             }
 
             Console.WriteLine("end");
