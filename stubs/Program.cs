@@ -97,7 +97,8 @@ namespace ProviderStandIn
             ["dettaglioAutoveicoloComproprietari"] = ("AutoVeicolo", "dettaglioVeicoloComproprietariOutput", "datiVeicoloComproprietari"),
             ["dettaglioMotoveicoloComproprietari"] = ("MotoVeicolo", "dettaglioVeicoloComproprietariOutput", "datiVeicoloComproprietari"),
             ["dettaglioRimorchioComproprietari"] = ("Rimorchio", "dettaglioRimorchioComproprietariOutput", "datiRimorchioComproprietari"),
-            ["dettaglioCiclomotoreComproprietari"] = ("Ciclomotore", "dettaglioCiclomotoreComproprietariOutput", "datiCiclomotoreComproprietari")
+            ["dettaglioCiclomotoreComproprietari"] = ("Ciclomotore", "dettaglioCiclomotoreComproprietariOutput", "datiCiclomotoreComproprietari"),
+            ["dettaglioMacchinaAgricolaComproprietari"] = ("MacchinaAgricola", "dettaglioVeicoloComproprietariOutput", "datiVeicoloComproprietari")
         };
 
         static XElement Symeria(string operation, XElement request, Data data)

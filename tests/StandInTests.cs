@@ -53,6 +53,7 @@ namespace Tests
         [InlineData("SYMERIA", "XA123BC", "Rimorchio", "TRASPORTI SALENTO")]
         [InlineData("SYMERIA", "X4K7P9", "Ciclomotore", "NERI")]
         [InlineData("SYMERIA", "X0AB12", "TargaProva", "AUTOSALONE ROMA NORD")]
+        [InlineData("SYMERIA", "AG123R", "MacchinaAgricola", "FERRARI")]
         [InlineData("ACI", "AB12345", "MotoVeicolo", "VERDI")]
         [InlineData("ANCITEL", "GB456DE", "AutoVeicolo", "ARVAL SERVICE LEASE ITALIA")]
         [InlineData("GIANO", "X4K7P9", "Ciclomotore", "NERI")]
@@ -78,6 +79,10 @@ namespace Tests
             var answer = await Post(client, "/Visure/VisuraByTarga", Visura("SYMERIA", "ZZ000ZZ", "AutoVeicolo", "PROD"));
             Assert.False((bool)answer["success"]);
             Assert.Equal("TARGA NON PRESENTE IN ARCHIVIO", (string)answer["errors"][0]["description"]);
+
+            var giano = await Post(client, "/Visure/VisuraByTarga", Visura("GIANO", "ZZ000ZZ", "AutoVeicolo", "PROD"));
+            Assert.False((bool)giano["success"]);
+            Assert.Contains("404", (string)giano["errors"][0]["description"]);
         }
 
         [Theory]
@@ -155,6 +160,22 @@ namespace Tests
             var answer = await Post(closed, "/Visure/VisuraByTarga", Visura(provider, "FA123BC", "AutoVeicolo", "PROD"));
             Assert.False((bool)answer["success"]);
             Assert.Contains(answer["errors"], error => ((string)error["description"]).Contains("refused", StringComparison.OrdinalIgnoreCase));
+        }
+
+        [Theory]
+        [InlineData("SYMERIA", "HubConfiguration__SYMERIAUriBase", "Error SYMERIA")]
+        [InlineData("GIANO", "HubConfiguration__GianoUriBase", "refused")]
+        public async Task VisuraAndCoperturaThroughAClosedPortAnswerTheFailedCall(string provider, string setting, string error)
+        {
+            using var factory = ClosedPort(setting);
+            var closed = factory.CreateClient();
+
+            foreach (var url in new[] { "/Visure/VisuraByTarga", "/Visure/CoperturaByTarga" })
+            {
+                var answer = await Post(closed, url, Visura(provider, "AB12345", "MotoVeicolo", "PROD"));
+                Assert.False((bool)answer["success"]);
+                Assert.Contains(error, (string)answer["errors"][0]["description"], StringComparison.OrdinalIgnoreCase);
+            }
         }
 
         [Fact]

@@ -174,7 +174,7 @@ namespace HubVisureCore.Extensions
             if (sender is null)
                 return response;
 
-            if (sender?.visuratargatelaioresponse1?.Any() == false)
+            if (sender?.visuratargatelaioresponse1?.Any() != true)
                 return response;
 
             var visuraTargaTelaioResponse = sender.visuratargatelaioresponse1.FirstOrDefault();
@@ -249,8 +249,8 @@ namespace HubVisureCore.Extensions
                             Carrozzeria = visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici?.Carrozzeria?.Descrizione,
                             CodiceOmologazione = visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici?.CodiceOmologazione,
                             DenominazioneCommercialeVeicolo = visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici?.ModelloCommerciale?.Fabbrica + " " 
-                                + visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici.ModelloCommerciale?.Tipo + " "
-                                + visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici.ModelloCommerciale?.Serie,
+                                + visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici?.ModelloCommerciale?.Tipo + " "
+                                + visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici?.ModelloCommerciale?.Serie,
                             ModelloVeicolo = visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici?.TipoOmologato,
                             NumeroTelaio = visuraTargaTelaioResponse.DatiRecuperati[0].DatiTecnici?.Telaio,
                             TargaPrecedente = visuraTargaTelaioResponse.DatiRecuperati[0].DatiVeicolo?.TargaPrecedente,
@@ -376,8 +376,8 @@ namespace HubVisureCore.Extensions
 
                 response.Errors.Add(new ErrorResponseModel()
                 {
-                    Code = sender.visuratargatelaioresponse1.FirstOrDefault().Esito.CodiceEsito.ToString(),
-                    Description = sender.visuratargatelaioresponse1.FirstOrDefault().Esito.DescrizioneEsito.ToString()
+                    Code = sender.visuratargatelaioresponse1.FirstOrDefault().Esito?.CodiceEsito.ToString(),
+                    Description = sender.visuratargatelaioresponse1.FirstOrDefault().Esito?.DescrizioneEsito.ToString()
                 });
                 response.Success = false;
             }
@@ -1271,6 +1271,130 @@ namespace HubVisureCore.Extensions
         }
 
 
+        static internal VisuraByTargaResponse ToVisuraByTargaResponse(this DettaglioMacchinaAgricolaComproprietariServiceReference.DatiMacchinaAgricolaComproprietariOutputType sender)
+        {
+            var response = new VisuraByTargaResponse();
+            var settings = new JsonSerializerSettings
+            {
+                Error = (fp, args) =>
+                {
+                    Console.WriteLine(args.ErrorContext.Error.Message);
+                    args.ErrorContext.Handled = true;
+                }
+            };
+
+            try
+            {
+                response.DatiVeicoloComproprietari = new VisuraByTargaResponse.Dativeicolocomproprietari();
+                if (sender.datiAggiuntiviTecnici != null)
+                {
+                    response.DatiVeicoloComproprietari.DatiAggiuntiviTecnici = JsonConvert.DeserializeObject<VisuraByTargaResponse.Datiaggiuntivitecnici>(JsonConvert.SerializeObject(sender.datiAggiuntiviTecnici), settings);
+
+                    NumberStyles style = NumberStyles.Number;
+                    CultureInfo culture = CultureInfo.CreateSpecificCulture("en-US");
+
+                    if (!String.IsNullOrWhiteSpace(sender.datiAggiuntiviTecnici.larghezzaVeicoloInMetri) && Decimal.TryParse(sender.datiAggiuntiviTecnici.larghezzaVeicoloInMetri, style, culture, out Decimal larghezza))
+                    {
+                        response.DatiVeicoloComproprietari.DatiAggiuntiviTecnici.LarghezzaVeicoloInMetri = larghezza;
+                    }
+
+                    if (!String.IsNullOrWhiteSpace(sender.datiAggiuntiviTecnici.lunghezzaVeicoloInMetri) && Decimal.TryParse(sender.datiAggiuntiviTecnici.lunghezzaVeicoloInMetri, style, culture, out Decimal lunghezza))
+                    {
+                        response.DatiVeicoloComproprietari.DatiAggiuntiviTecnici.LunghezzaVeicoloInMetri = lunghezza;
+                    }
+                }
+
+                if (sender.datiCartaCircolazione != null)
+                    response.DatiVeicoloComproprietari.DatiCartaCircolazione = JsonConvert.DeserializeObject<VisuraByTargaResponse.Daticartacircolazione>(JsonConvert.SerializeObject(sender.datiCartaCircolazione), settings);
+
+                if (sender.datiUltimaRevisione != null)
+                    response.DatiVeicoloComproprietari.DatiUltimaRevisione = JsonConvert.DeserializeObject<VisuraByTargaResponse.Datiultimarevisione>(JsonConvert.SerializeObject(sender.datiUltimaRevisione), settings);
+
+                if (sender.datiVeicolo != null)
+                {
+                    response.DatiVeicoloComproprietari.DatiVeicolo = JsonConvert.DeserializeObject<VisuraByTargaResponse.Dativeicolo>(JsonConvert.SerializeObject(sender.datiVeicolo), settings);
+
+                    if (sender.datiVeicolo.dataInizioProprietaSpecified)
+                    {
+                        response.DatiVeicoloComproprietari.DatiVeicolo.DataInizioProprieta = sender.datiVeicolo.dataInizioProprieta;
+                    }
+
+                    if (DateTime.TryParseExact(sender.datiVeicolo.dataPrimaImmatricolazione, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dataPrimaImmatricolazione))
+                    {
+                        response.DatiVeicoloComproprietari.DatiVeicolo.DataPrimaImmatricolazione = dataPrimaImmatricolazione;
+                    }
+
+                    if (DateTime.TryParseExact(sender.datiVeicolo.dataScadenzaTrustee, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dataScadenzaTrustee))
+                    {
+                        response.DatiVeicoloComproprietari.DatiVeicolo.DataScadenzaTrustee = dataScadenzaTrustee;
+                    }
+
+                }
+
+                response.DatiVeicoloComproprietari.DatiProprietario = new VisuraByTargaResponse.Datiproprietario();
+                
+                response.DatiVeicoloComproprietari.DatiProprietario.PersonaFisica = SYMERIAMappingExtensions.FromSYMERIA(sender.datiProprietario.Item as DettaglioMacchinaAgricolaComproprietariServiceReference.PersonaFisicaType);
+
+                response.DatiVeicoloComproprietari.DatiProprietario.PersonaGiuridica = SYMERIAMappingExtensions.FromSYMERIA(sender.datiProprietario.Item as DettaglioMacchinaAgricolaComproprietariServiceReference.PersonaGiuridicaType);
+
+                response.DatiVeicoloComproprietari.ListaCronologiaDatiAnagrafici = null;
+
+                var comproprietariLocatari = sender.listaComproprietariLocatari?.FirstOrDefault();
+                if (comproprietariLocatari != null)
+                {
+
+                    response.DatiVeicoloComproprietari.ListaComproprietariLocatari = new VisuraByTargaResponse.Listacomproprietarilocatari();
+                    response.DatiVeicoloComproprietari.ListaComproprietariLocatari.ComproprietariLocatari = new VisuraByTargaResponse.Comproprietarilocatari();
+                    response.DatiVeicoloComproprietari.ListaComproprietariLocatari.ComproprietariLocatari.ComproprietariLocatari = new VisuraByTargaResponse.Comproprietarilocatari1();
+
+                    response.DatiVeicoloComproprietari.ListaComproprietariLocatari.ComproprietariLocatari.rapporto = comproprietariLocatari.rapporto;
+
+                    response.DatiVeicoloComproprietari.ListaComproprietariLocatari.ComproprietariLocatari.ComproprietariLocatari.PersonaFisica = SYMERIAMappingExtensions.FromSYMERIA(comproprietariLocatari.comproprietariLocatari.Item as DettaglioMacchinaAgricolaComproprietariServiceReference.PersonaFisicaType);
+
+                    response.DatiVeicoloComproprietari.ListaComproprietariLocatari.ComproprietariLocatari.ComproprietariLocatari.PersonaGiuridica = SYMERIAMappingExtensions.FromSYMERIA(comproprietariLocatari.comproprietariLocatari.Item as DettaglioMacchinaAgricolaComproprietariServiceReference.PersonaGiuridicaType);
+                }
+
+                if (sender.listaMessaggi?.Any() == true)
+                {
+                    response.DatiVeicoloComproprietari.ListaMessaggi = new VisuraByTargaResponse.Listamessaggi();
+                    response.DatiVeicoloComproprietari.ListaMessaggi.Messaggio = sender.listaMessaggi.Select(x => new VisuraByTargaResponse.Messaggio()
+                    {
+                        TestoMessaggio = x.testoMessaggio
+                    }).ToList();
+                }
+
+                response.Success = true;
+
+
+            }
+            catch (Exception ex)
+            {
+                response.Success = false;
+                response.Errors = new List<ErrorResponseModel>();
+
+                response.Errors.Add(new ErrorResponseModel()
+                {
+                    Code = ex.HResult.ToString(),
+                    Description = ex.Source + " - " + ex.Message
+                });
+
+                while (ex.InnerException != null)
+                {
+                    ex = ex.InnerException;
+
+                    response.Errors.Add(new ErrorResponseModel()
+                    {
+                        Code = ex.HResult.ToString(),
+                        Description = ex.Source + " - " + ex.Message
+                    });
+                }
+
+            }
+
+            return response;
+        }
+
+
         static internal VisuraByTargaResponse ToVisuraByTargaResponse(this DettaglioTargaProvaServiceReference.DettaglioTargaProvaBaseOutputType sender)
         {
             var response = new VisuraByTargaResponse();
@@ -1383,7 +1507,7 @@ namespace HubVisureCore.Extensions
             var response = new CoperturaByTargaResponse();
             try
             {
-                if (sender?.verificaAssicurazioneScadenzaRevisioneResponse1?.Items?.Any() == false)
+                if (sender?.verificaAssicurazioneScadenzaRevisioneResponse1?.Items?.Any() != true)
                     return new CoperturaByTargaResponse { Success = false };
                 var item = sender.verificaAssicurazioneScadenzaRevisioneResponse1.Items.FirstOrDefault() as VerificaCoperturaAssicurativaScadenzaRevisioneServiceReference.VerificaCoperturaAssicurativaScadenzaRevisioneOutputType;
                 if (item == null)
@@ -1400,13 +1524,13 @@ namespace HubVisureCore.Extensions
                 if (DateTime.TryParseExact(item.dataScadenzaRevisione, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dataScadenzaRevisione))
                 {
                     response.DataScadenzaRevisione = dataScadenzaRevisione;
-                    if (response.DataScadenzaRevisione >= response.SituazioneAl) response.Revisionato = true;
+                    if (response.DataScadenzaRevisione >= response.SituazioneAl.Date) response.Revisionato = true;
                 }
                 if (item.dataSospensioneAssicurazioneSpecified) response.DataSospensioneAssicurazione = item.dataSospensioneAssicurazione;
                 if (item.dataDecorrenzaAssicurazioneSpecified && (item.dataScadenzaAssicurazioneSpecified))
                 {
                     var range = new HubCore.Extensions.Range<DateTime>(item.dataDecorrenzaAssicurazione, item.dataScadenzaAssicurazione);
-                    if (range.Includes(response.SituazioneAl))
+                    if (range.Includes(response.SituazioneAl.Date))
                     {
                         if ((item.dataSospensioneAssicurazioneSpecified))
                         {

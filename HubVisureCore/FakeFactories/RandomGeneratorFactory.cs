@@ -5,7 +5,7 @@ namespace HubVisureCore.FakeFactories
 {
     public static class RandomGeneratorFactory
     {
-        private static readonly string ALFACHAR = "abcdefghijlmnopgrstuvxwz";
+        private static readonly string ALFACHAR = "abcdefghijlmnopqrstuvxwz";
         private static readonly char[] ALFALOWERCHAR = ALFACHAR.ToLower().ToCharArray();
         private static readonly char[] ALFAUPPERCHAR = ALFACHAR.ToUpper().ToCharArray();
         private static readonly char[] NUMERICCHAR = "1234567890".ToCharArray();

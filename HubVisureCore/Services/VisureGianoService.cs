@@ -63,7 +63,7 @@ namespace HubVisureCore.Services
             catch (Exception ex)
             {
                 Console.WriteLine(ex?.Message);
-                return "";
+                throw;
             }
 
             return token.token;
@@ -160,7 +160,7 @@ namespace HubVisureCore.Services
             catch (Exception ex)
             {
                 Console.WriteLine(ex?.Message);
-                return null;
+                throw;
             }
         }
 

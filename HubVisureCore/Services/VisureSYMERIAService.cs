@@ -103,6 +103,9 @@ namespace HubVisureCore.Services
                 case TipoTarga.TargaProva:
                 return await GetDettaglioTargaProva(auth, targa);
 
+                case TipoTarga.MacchinaAgricola:
+                return await GetDettaglioMacchinaAgricola(auth, targa);
+
                 default:
                 return null;
             }
@@ -854,17 +857,18 @@ namespace HubVisureCore.Services
                 {
                     LogEvent?.Invoke(LogLevel.Error, $"DettaglioMacchinaAgricola");
                 }
-                TargaProva.DettaglioTargaProvaBaseOutputType errorResponse = null;
-                if (r != null && r.dettaglioMacchinaAgricolaComproprietariResponse1.Items?.Any() == true)
+                MacchinaAgricola.DatiMacchinaAgricolaComproprietariOutputType errorResponse = null;
+                if (r != null && r.dettaglioMacchinaAgricolaComproprietariResponse1?.Items?.Any() == true)
                 {
-                    errorResponse = r.dettaglioMacchinaAgricolaComproprietariResponse1?.Items?.FirstOrDefault() as TargaProva.DettaglioTargaProvaBaseOutputType;
+                    errorResponse = (r.dettaglioMacchinaAgricolaComproprietariResponse1?.Items?.FirstOrDefault() as MacchinaAgricola.DettaglioMacchinaAgricolaComproprietariOutputType)
+                                                   ?.Items?.FirstOrDefault() as MacchinaAgricola.DatiMacchinaAgricolaComproprietariOutputType;
 
                     if (errorResponse != null)
                         ricerca = errorResponse.ToVisuraByTargaResponse();
                     else
                     {
                         ricerca.Errors = new List<Models.ErrorResponseModel>();
-                        foreach (TargaProva.ErrorType error in r?.dettaglioMacchinaAgricolaComproprietariResponse1?.Items)
+                        foreach (MacchinaAgricola.ErrorType error in r?.dettaglioMacchinaAgricolaComproprietariResponse1?.Items)
                         {
                             ricerca.Errors.Add(new Models.ErrorResponseModel
                             {

@@ -94,7 +94,7 @@ namespace HubVisureCore.Services
                     break;
                 case int n when (n >= 5 && n <= 9):
                     // Copertura non assicurato
-                    responseModel = JsonConvert.DeserializeObject<CoperturaGianoResponseModel>("{\"assicurato\":false,\"revisionato\":false,\"tipologia\":\"AUTOVEICOLO\",\"situazioneAl\":\"2019-10-28T00:00:00\",\"targa\":\"FR060JE\",\"cached\":true,\"tipoVeicolo\":\"AUTOVEICOLO\",\"veicoloAssicurato\":\"IL VEICOLO RISULTA ASSICURATO.\",\"revisioneValida\":\"REVISIONE VALIDA\",\"dataScadenzaRevisione\":\"2022-05-31T00:00:00\",\"dataScadenzaAssicurazione\":\"2020-03-31T00:00:00\",\"dataDecorrenzaAssicurazione\":\"2019-03-01T00:00:00\"}");
+                    responseModel = JsonConvert.DeserializeObject<CoperturaGianoResponseModel>("{\"assicurato\":false,\"revisionato\":false,\"tipologia\":\"AUTOVEICOLO\",\"situazioneAl\":\"2019-10-28T00:00:00\",\"targa\":\"FR060JE\",\"cached\":true,\"tipoVeicolo\":\"AUTOVEICOLO\",\"veicoloAssicurato\":\"IL VEICOLO NON RISULTA ASSICURATO.\",\"revisioneValida\":\"REVISIONE SCADUTA\",\"dataScadenzaRevisione\":\"2022-05-31T00:00:00\",\"dataScadenzaAssicurazione\":\"2020-03-31T00:00:00\",\"dataDecorrenzaAssicurazione\":\"2019-03-01T00:00:00\"}");
                     break;
                 default:
                     responseModel = null;
