@@ -54,7 +54,7 @@ namespace RendaNex
             return binding;
         }
 
-        private static void SetWSSecurity(System.ServiceModel.Description.ClientCredentials clientCredentials,
+        private static OperationContext SetWSSecurity(System.ServiceModel.Description.ClientCredentials clientCredentials,
             IClientChannel serviceProxy, string id, string userName, string password)
         {
             serviceProxy.Open();
@@ -64,6 +64,7 @@ namespace RendaNex
             contextScope.OutgoingMessageHeaders.Add(securityHeader);
             OperationContext previousOperationContext = OperationContext.Current;
             OperationContext.Current = contextScope;
+            return previousOperationContext;
         }
 
         #endregion
@@ -81,7 +82,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -104,6 +105,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method datiRevisioneVeicoloAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -121,7 +126,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -144,6 +149,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioAutoveicoloBaseAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -161,7 +170,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -184,6 +193,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioAutoveicoloComproprietariAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -201,7 +214,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -224,6 +237,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioAutoveicoloComproprietariTrasferimentiResAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -241,7 +258,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -264,6 +281,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioCartaCircolazioneAutoveicoloAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -281,7 +302,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -304,6 +325,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method estrattoCronologicoProprietariAutoveicoloAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -321,7 +346,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -344,6 +369,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioMotoveicoloComproprietariAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -361,7 +390,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -384,6 +413,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioRimorchioComproprietariAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -401,7 +434,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -424,6 +457,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioCiclomotoreComproprietariAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -441,7 +478,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -464,6 +501,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method storicoEventiCiclomotoreAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -481,7 +522,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -504,6 +545,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method verificaAssicurazioneScadenzaRevisioneAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -521,7 +566,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -544,6 +589,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method verificaAssicurazioneAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -561,7 +610,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -584,6 +633,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioCartaCircolazioneProprietarioAutoveicoloAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -601,7 +654,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -624,6 +677,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method storicoEventiAutoveicoloAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -641,7 +698,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -664,6 +721,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method datiNazionalizzazioneMotoveicoloAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -681,7 +742,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -704,6 +765,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method verificaAssicurazioneDatiAnagraficiAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -721,7 +786,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -744,6 +809,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method verificaDatiZtlAutoveicoloAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -761,7 +830,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -784,6 +853,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method storicoCartaCircolazioneAutoveicoloProprietarioAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -801,7 +874,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -824,6 +897,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioTargaProvaAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -842,7 +919,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -865,6 +942,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioMacchinaAgricolaComproprietariAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -882,7 +963,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -905,6 +986,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method dettaglioMacchinaOperatriceAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -922,7 +1007,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -945,6 +1030,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method GetCBEOwnerHolderByRegNumAndDateForInfoAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -962,7 +1051,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -985,6 +1074,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method GetDLInfoReqByRegNumForInfoAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -1002,7 +1095,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -1025,6 +1118,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method GetVHInfoByChassisForInfoAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -1042,7 +1139,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -1065,6 +1162,10 @@ namespace RendaNex
                 throw new Exception("Error SYMERIA: call ws method GetVHInfoByDocIdForInfoAsync", ex);
 
             }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
+            }
 
             Console.WriteLine("end");
 
@@ -1082,7 +1183,7 @@ namespace RendaNex
 
             Console.WriteLine("start connection ");
 
-            SetWSSecurity(
+            var previousOperationContext = SetWSSecurity(
                 client.ClientCredentials, client.InnerChannel,
                 user.Id, user.UserName, user.Password);
 
@@ -1104,6 +1205,10 @@ namespace RendaNex
 
                 throw new Exception("Error SYMERIA: call ws method GetVHInfoByRegNumForInfoAsync", ex);
 
+            }
+            finally
+            {
+                OperationContext.Current = previousOperationContext;
             }
 
             Console.WriteLine("end");
